@@ -1,0 +1,7 @@
+namespace RalvaNo
+{
+    public interface IBasicDbObject
+    {
+        int Id { set; get; }
+    }
+}

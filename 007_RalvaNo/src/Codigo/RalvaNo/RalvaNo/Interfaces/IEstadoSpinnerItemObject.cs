@@ -1,0 +1,10 @@
+using System;
+
+namespace RalvaNo
+{
+    public interface IEstadoSpinnerItemObject : ISpinnerItemObject
+    {
+        int? TablaAsociada { set; get; }
+        Boolean? Error { set; get; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace RalvaNo
+{
+    public interface ISpinnerItemObject : IBasicDbObject
+    {
+        String Nombre { set; get; }
+    }
+}

@@ -1,0 +1,85 @@
+using Realms;
+
+namespace RalvaNo
+{
+    [global::Realms.WovenAttribute(typeof(LAV_TipoPlanchado.RealmHelper))]
+    [global::Realms.PreserveAttribute(AllMembers = true)]
+    public class LAV_TipoPlanchado : global::Realms.RealmObject, ISpinnerItemObject,IBasicDbObject, global::System.Reflection.IReflectableType
+    {
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private int _id;
+
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private string _Nombre;
+
+        [global::Realms.PrimaryKeyAttribute()]
+        [global::Realms.WovenPropertyAttribute]
+        [global::Realms.PreserveAttribute()]
+        public int Id { get => IsManaged ? (int)this.GetRealmIntegerValue<int>("Id") : this._id;
+            set
+            {
+                if (!IsManaged)
+                {
+                    this._id = value; this.RaisePropertyChanged("Id");
+                }
+                else
+                    this.SetRealmIntegerValueUnique<int>("Id", (global::Realms.RealmInteger<int>)value);
+            }
+        }
+
+        [global::Realms.WovenPropertyAttribute()]
+        [global::Realms.PreserveAttribute()]
+        public string Nombre { get => IsManaged ? this.GetStringValue("Nombre") : this._Nombre;
+            set
+            {
+                if (!IsManaged)
+                {
+                    this._Nombre = value; this.RaisePropertyChanged("Nombre");
+                }
+                else
+                    this.SetStringValue("Nombre", value);
+            }
+        }
+
+        [global::Realms.PreserveAttribute()]
+        public LAV_TipoPlanchado()
+        {
+        }
+
+        public global::System.Reflection.TypeInfo GetTypeInfo()
+        {
+            return global::Realms.TypeInfoHelper.GetInfo<LAV_TipoPlanchado>();
+        }
+
+        private class RealmHelper : global::Realms.Weaving.IRealmObjectHelper
+        {
+            public global::Realms.RealmObject CreateInstance()
+            {
+                return new LAV_TipoPlanchado();
+            }
+
+            [global::Realms.PreserveAttribute()]
+            public void CopyToRealm(global::Realms.RealmObject instance, bool update, bool skipDefaults)
+            {
+                var target = (LAV_TipoPlanchado)instance;
+                if (!skipDefaults || target._Nombre != default(string))
+                {
+                    target.Nombre = target._Nombre;
+                }
+            }
+
+            [global::Realms.PreserveAttribute()]
+            public bool TryGetPrimaryKeyValue(global::Realms.RealmObject instance, out object value)
+            {
+                var target = (LAV_TipoPlanchado)instance;
+                value = target.Id;
+                return true;
+            }
+
+            [global::Realms.PreserveAttribute()]
+            public RealmHelper()
+            {
+            }
+        }
+    }
+}
