@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using Com.Pda.Rfid.Uhf;
 
 using Android.App;
+using Android.Content;
 using Android.OS;
 using Android.Content.PM;
 using Android.Media;

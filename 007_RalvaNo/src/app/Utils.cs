@@ -44,7 +44,14 @@ namespace RalvaNo
             REPOSO
         }
 
+        public static class Permisos
+        {
+            public const BaseActivity.Permisos Nueva = BaseActivity.Permisos.Agregar, Modifica = BaseActivity.Permisos.Editar, Conteo = BaseActivity.Permisos.Buscar,
+                Estado = BaseActivity.Permisos.Asignar, Borrado = BaseActivity.Permisos.Eliminar, BorraDB = BaseActivity.Permisos.Borrar_BBDD;
+        }
+
         public static int        LIMITE_TAGS_LICENCIA = int.MaxValue;
+        public static int        Q                    = 4;
         public static string     VERSION              = AppVersion.GetVersion();
         public static int        _IDEmpresa;
         public static TipoPistola   tipoPistola       = new TipoLav();
@@ -186,6 +193,7 @@ namespace RalvaNo
                 case 20:
                     TABLECODE = "PrendaAlta"; break;
                 case 4:
+                case 5:
                     byte[] csvdata = await getCsvData(code);
                     return csvdata;
             }
@@ -543,20 +551,20 @@ namespace RalvaNo
         public static void ShowToast(Activity act, int id, ToastLength length = ToastLength.Long) 
             => ShowToast(act, act.GetText(id), length);
 
-        public static object RealmAll(Type t, Realm r = null)
+        public static IList<object> RealmAll(Type t, Realm r = null)
         {
             if (r == null) r = Realm.GetInstance();
-            return RealmGenericMethod(r, t, "All", null);
+            return ((System.Collections.IEnumerable)RealmGenericMethod(r, t, "All", null)).Cast<object>().ToList();
         }
 
-        public static object RealmAll(string t, Realm r = null)
+        public static IList<object> RealmAll(string t, Realm r = null)
         {
             Type tipo = Type.GetType("RalvaNo." + t);
             if (r == null) r = Realm.GetInstance();
-            return RealmGenericMethod(r, tipo, "All", null);
+            return RealmAll(tipo, r);
         }
 
-        public static object RealmAll(Realm r = null)
+        public static IList<object> RealmAll(Realm r = null)
         {
             Type tipo = Type.GetType("RalvaNo." + tipoPistola.TablaDatos);
             return RealmAll(tipo, r);
@@ -646,6 +654,7 @@ namespace RalvaNo
                             realm.RemoveAll<PrendaAlta>();
                             break;
                         case 4:
+                        case 5:
                             realm.RemoveAll<BusquedaCSV>();
                             realm.RemoveAll<PrendaCSV>();
                             break;

@@ -15,7 +15,6 @@ using System.Threading.Tasks;
 using Java.Lang;
 using static Android.Views.View;
 using RalvaNo.Classes;
-using RalvaNo.Controllers;
 
 namespace RalvaNo.Fragments
 {

@@ -749,5 +749,13 @@ namespace RalvaNo.Components
             MainTextView?.SetTextColor(color);
             MainEdit?.SetTextColor(color);
         }
+
+        /// <summary>
+        /// Reduce el texto principal para que quepa un texto largo (p.e. el nombre de la plaza)
+        /// </summary>
+        public void ResizeMainText(bool reducir)
+        {
+            MainTextView.SetTextSize(ComplexUnitType.Dip, (fontSize > 0 ? fontSize : 14) * (reducir ? 0.7f : 1f));
+        }
     }
 }

@@ -106,7 +106,7 @@ namespace RalvaNo.Fragments
 							IDPlaza = GetKey(eSitua),
 							Propietario = eProp.Text,
 							Situacion = eSitua.Text,
-							FechaCompra = System.DateTimeOffset.TryParse(eCompra.Text, out System.DateTimeOffset date) ? date : (System.DateTimeOffset?)null,
+							FechaCompra = System.DateTimeOffset.TryParse(eCompra.Text, out System.DateTimeOffset date) ? date : default(System.DateTimeOffset),
 							CodigoColor = GetKey(spCodeColor)
 						};
 						if(prenda.IdPropietario != null)

@@ -9,7 +9,6 @@ using Android.Text.Method;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
-using AndroidHUD;
 using RalvaNo.Classes;
 using RalvaNo.Components;
 
@@ -69,7 +68,6 @@ namespace RalvaNo.Fragments
 				oInputMethodManager.HideSoftInputFromWindow(eLoginBtn.WindowToken, HideSoftInputFlags.None);
 			}else
 			{
-				intentos = 0;
 				Utils.ShowToast(act, GetText(Resource.String.bad_pin), ToastLength.Long);
 			}
 		}

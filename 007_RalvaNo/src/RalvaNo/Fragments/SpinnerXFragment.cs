@@ -69,7 +69,7 @@ namespace RalvaNo.Fragments
 
         private void BtnFilter_Click(object sender, EventArgs e)
         {
-            adapter.Filter.InvokeFilter(btnFilter.Text.Replace(Environment.NewLine, ""));
+            adapter.Filter.InvokeFilter(btnFilter.Text.Replace(System.Environment.NewLine, ""));
         }
 
         private void List_ItemClick(object sender, AdapterView.ItemClickEventArgs e)

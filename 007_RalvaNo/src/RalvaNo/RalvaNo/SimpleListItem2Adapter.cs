@@ -5,7 +5,7 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Java.Lang;
-using Utils;
+using static RalvaNo.Utils;
 
 namespace RalvaNo
 {

@@ -31,7 +31,7 @@ namespace RalvaNo.Fragments
 
         public override void BotonLectura()
         {
-            var estado = GetKeyVal(spEstado);
+            var estado = GetKeyVal<ISpinnerItemObject>(spEstado);
             if (estado == 0)
             {
                 Utils.ShowToast(act, Resource.String.seleccione_un_estado, ToastLength.Long);
@@ -58,7 +58,7 @@ namespace RalvaNo.Fragments
             try
             {
 
-                int? estado = GetKeyVal(spEstado);
+                int? estado = GetKeyVal<ISpinnerItemObject>(spEstado);
                 int cnt = listFound.Count;
 
                 if (estado == null)
@@ -221,7 +221,7 @@ namespace RalvaNo.Fragments
                     if (IDPlazaReposo > 0)
                         row.IDPlazaReposo = IDPlazaReposo;
 
-                    var m = new Models.PrendaEstado();
+                    var m = new PrendaEstado();
                     if (row.Id < 1) enviarYa = false;
                     m.IdTag = row.IdTag;
                     m.IdUsuario = act.IDUsuario;
@@ -253,7 +253,7 @@ namespace RalvaNo.Fragments
                             row.IDPlazaReposo = IDPlazaReposo;
 
 
-                        var m = new Models.PrendaEstado();
+                        var m = new PrendaEstado();
                         if (row.Id < 1) enviarYa = false;
                         m.IdTag = row.IdTag;
                         m.IdUsuario = act.IDUsuario;

@@ -1,6 +1,6 @@
 using Android.Widget;
 using System.Collections.Generic;
-using Utils;
+using static RalvaNo.Utils;
 using Realms;
 
 namespace RalvaNo.Fragments
