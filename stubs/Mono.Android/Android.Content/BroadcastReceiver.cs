@@ -1,0 +1,20 @@
+// Sustituto del anfitrión Android (Mono.Android): Android.Content.BroadcastReceiver (android/content/BroadcastReceiver).
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw=true)]
+	public abstract partial class BroadcastReceiver : Java.Lang.Object
+	{
+		public BroadcastReceiver ()
+		{
+		}
+
+		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public abstract void OnReceive (Context context, Intent intent);
+	}
+}

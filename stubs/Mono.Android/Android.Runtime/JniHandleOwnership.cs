@@ -1,0 +1,10 @@
+// Sustituto del anfitrión Android (Mono.Android): Android.Runtime.JniHandleOwnership.
+namespace Android.Runtime
+{
+	public enum JniHandleOwnership
+	{
+		DoNotTransfer = 0,
+		TransferLocalRef = 1,
+		TransferGlobalRef = 2,
+	}
+}

@@ -1,0 +1,37 @@
+// Sustituto del anfitrión Android (Mono.Android): Java.Interop.EventHelper, los eventos de C# sobre listeners Java:
+// un implementador por objeto, creado y entregado a Java al primer suscriptor, retirado cuando queda vacío.
+using System;
+
+namespace Java.Interop
+{
+	public static partial class EventHelper
+	{
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator,
+				Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			var impl = implementor?.Target as TImplementor;
+			if (impl == null) {
+				impl = creator ();
+				implementor = new WeakReference (impl, true);
+				setListener (impl);
+			}
+			add (impl);
+		}
+
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty,
+				Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			var impl = implementor?.Target as TImplementor;
+			if (impl == null)
+				return;
+			remove (impl);
+			if (empty (impl)) {
+				unsetListener (impl);
+				implementor = null;
+				impl.Dispose ();
+			}
+		}
+	}
+}
