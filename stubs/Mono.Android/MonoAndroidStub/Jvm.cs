@@ -210,6 +210,8 @@ namespace MonoAndroidStub
 		{
 			resultado = null;
 			var tipo = o.Par.GetType ();
+			if (tipo.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == true)
+				return false;	// un envoltorio de la vinculación: su método es el del lado Java
 			var metodos = tipo.GetInterfaces ().SelectMany (i => i.GetMethods ())
 				.Concat (tipo.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic));
 			foreach (var m in metodos) {

@@ -5,8 +5,6 @@ using Android.Runtime;
 
 namespace Com.Pda.Rfid.Uhf
 {
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.pda.rfid.uhf']/class[@name='Tag6C']"
-	[global::Android.Runtime.Register ("com/pda/rfid/uhf/Tag6C", DoNotGenerateAcw=true)]
 	public partial class Tag6C : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.pda.rfid.uhf']/class[@name='Tag6C']/method[@name='GetEPC_TID_MatchEPC' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.String']]"
 		[Register ("GetEPC_TID_MatchEPC", "(IILjava/lang/String;)I", "GetGetEPC_TID_MatchEPC_IILjava_lang_String_Handler")]
