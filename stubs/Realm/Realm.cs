@@ -62,7 +62,12 @@ namespace Realms
 
         public static void DeleteRealm(RealmConfiguration configuration)
         {
-            GetInstance(configuration).almacen.Borrar();
+            string ruta = configuration.DatabasePath;
+            lock (almacenes)
+            {
+                if (almacenes.TryGetValue(ruta, out Almacen almacen)) almacen.Borrar();
+                else File.Delete(ruta);
+            }
         }
 
         public IQueryable<T> All<T>() where T : RealmObject

@@ -110,7 +110,7 @@ namespace ServidorLavanderia
             return Encoding.UTF8.GetBytes(sb.ToString());
         }
 
-        // Una subida de la pistola: el primer carácter es el código (1 estados, 2 y 20 altas, 4 búsqueda CSV).
+        // Una subida de la pistola: el primer carácter es el código (1 estados, 2 y 20 altas, 4 y 5 búsqueda CSV; 20 y 5 en demo).
         public int Subida(string texto)
         {
             int codigo = texto[0];
@@ -135,6 +135,7 @@ namespace ServidorLavanderia
                         }
                         break;
                     case 4:
+                    case 5:
                         foreach (string linea in texto.Split('\n').Where(l => l.Length > 1))
                         {
                             string[] partes = linea.Substring(1).Split('|');
