@@ -1,0 +1,10 @@
+// Sustituto de Android.Content.PM.ScreenOrientation (Mono.Android): la orientación que declara una actividad.
+namespace Android.Content.PM
+{
+	public enum ScreenOrientation
+	{
+		Unspecified = -1,
+		Landscape = 0,
+		Portrait = 1,
+	}
+}

@@ -1,0 +1,14 @@
+// Sustituto de Android.Views.GravityFlags (Mono.Android): la colocación del contenido de una vista.
+using System;
+
+namespace Android.Views
+{
+	[Flags]
+	public enum GravityFlags
+	{
+		NoGravity = 0,
+		CenterHorizontal = 1,
+		CenterVertical = 16,
+		Center = 17,
+	}
+}
