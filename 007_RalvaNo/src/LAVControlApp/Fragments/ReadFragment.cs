@@ -429,11 +429,11 @@ namespace RalvaNo.Fragments
                     }
                     if (TestFiltro(obj) && obj.Id >= 0)
                     {
-                        listFound.TryAdd(s, obj);
+                        if (!listFound.ContainsKey(s)) listFound.Add(s, obj);
                     }
                     else
                     {
-                        listOthers.TryAdd(s, obj);
+                        if (!listOthers.ContainsKey(s)) listOthers.Add(s, obj);
                     }
                 }
             }));

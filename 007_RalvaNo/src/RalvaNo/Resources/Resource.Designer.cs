@@ -119,6 +119,7 @@ namespace RalvaNo
 			public const int eLoginPin = 2131099672;
 			public const int eProp = 2131099699;
 			public const int eSitua = 2131099700;
+			public const int flecha = 2131099738;
 			public const int image_main = 2131099726;
 			public const int image_sel = 2131099727;
 			public const int lRalvano = 2131099719;
