@@ -1,11 +1,15 @@
 // Sustituto del anfitrión Android (Mono.Android): el lado Java de una clase, tal como la ve JNIEnv.
-// Una clase simulada se registra con Jvm.Registrar: sus métodos (los de instancia reciben el objeto, los estáticos null;
-// "<init>" es el constructor) se buscan por nombre y firma JNI, en ella y luego en su superclase. Para registrar otra
-// clase basta con un fichero nuevo que haga, p. ej.:
-//     Jvm.Registrar (new ClaseJava ("com/dorvivex/deviceapi/RFIDWithUHF")
-//         .Metodo ("init", "()Z", (este, a) => true)
-//         .Metodo ("getInstance", "()Lcom/dorvivex/deviceapi/RFIDWithUHF;", (este, a) => ...));
-// Una clase puede también derivar de ClaseJava y redefinir Invocar (p. ej. para anotar las llamadas que recibe).
+// Sus métodos (los de instancia reciben el objeto, los estáticos null; "<init>" es el constructor) se buscan por nombre
+// y firma JNI, en ella y luego en su superclase. Una clase simulada del dispositivo es un fichero nuevo en
+// MonoAndroidStub con una subclase de ClaseJava sin parámetros en su constructor, que Jvm registra al empezar, p. ej.:
+//     public partial class LectorUHFC72 : ClaseJava {
+//         public LectorUHFC72 () : base ("com/dorvivex/deviceapi/RFIDWithUHF")
+//         {
+//             Metodo ("init", "()Z", (este, a) => true);
+//         }
+//     }
+// Fuera de este ensamblado (una prueba) se registra con Jvm.Registrar, que devuelve la que había. Una clase puede también
+// redefinir Invocar (p. ej. para anotar las llamadas que recibe).
 using System;
 using System.Collections.Generic;
 
@@ -25,7 +29,6 @@ namespace MonoAndroidStub
 		public string Super { get; set; }
 		public List<string> Interfaces { get; } = new List<string> ();
 		public Dictionary<string, object> CamposEstaticos { get; } = new Dictionary<string, object> ();
-		public bool Registrada { get; internal set; }
 		internal IntPtr Handle;
 
 		public ClaseJava Metodo (string nombre, string firma, Func<ObjetoJava, object[], object> cuerpo)

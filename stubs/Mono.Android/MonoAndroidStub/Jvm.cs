@@ -23,6 +23,14 @@ namespace MonoAndroidStub
 		static readonly List<Miembro> miembros = new List<Miembro> ();
 		static readonly Dictionary<string, IntPtr> idsMiembros = new Dictionary<string, IntPtr> ();
 
+		// Las clases simuladas de este ensamblado (las ClaseJava con constructor sin parámetros) se registran al empezar
+		static Jvm ()
+		{
+			foreach (var t in typeof (Jvm).Assembly.GetTypes ())
+				if (typeof (ClaseJava).IsAssignableFrom (t) && !t.IsAbstract && t.GetConstructor (Type.EmptyTypes) != null)
+					Registrar ((ClaseJava) Activator.CreateInstance (t));
+		}
+
 		// Un id de método o de campo: nombra (clase, nombre, firma)
 		internal sealed class Miembro
 		{
@@ -31,13 +39,12 @@ namespace MonoAndroidStub
 			public bool Estatico;
 		}
 
-		// Registra (o sustituye) el lado Java de una clase; devuelve la que había con ese nombre
+		// Registra (o sustituye) el lado Java de una clase; devuelve la que había con ese nombre (sin comportamiento si no había)
 		public static ClaseJava Registrar (ClaseJava clase)
 		{
 			lock (cerrojo) {
-				clases.TryGetValue (clase.Nombre, out var anterior);
-				clase.Registrada = true;
-				clase.Handle = anterior != null ? anterior.Handle : NuevoHandle (clase, true);
+				var anterior = Clase (clase.Nombre);
+				clase.Handle = anterior.Handle;
 				referencias [(long) clase.Handle] = clase;
 				clases [clase.Nombre] = clase;
 				return anterior;
