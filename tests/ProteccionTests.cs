@@ -10,8 +10,10 @@ using Xunit;
 public class ProteccionTests : IDisposable
 {
     readonly Context contexto = new Context();
+    readonly string carpetaAnterior = Dispositivo.Carpeta;
     readonly string fichero;
 
+    // El fichero está donde 004 lo fijó al cargarse: en la carpeta de esta prueba si es la primera en usarla
     public ProteccionTests()
     {
         Dispositivo.Carpeta = Path.Combine(Path.GetTempPath(), "proteccion-" + Guid.NewGuid().ToString("N"));
@@ -21,6 +23,7 @@ public class ProteccionTests : IDisposable
     public void Dispose()
     {
         File.Delete(fichero);
+        Dispositivo.Carpeta = carpetaAnterior;
     }
 
     [Fact]
