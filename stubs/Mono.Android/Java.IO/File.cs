@@ -39,6 +39,18 @@ namespace Java.IO
 			}
 		}
 
+		// Abre el fichero como lo hace Java: si no se puede, FileNotFoundException
+		internal T Abrir<T> (Func<string, T> abrir)
+		{
+			try {
+				return abrir (Path);
+			} catch (System.IO.IOException e) {
+				throw new FileNotFoundException (Path + " (" + e.Message + ")");
+			} catch (UnauthorizedAccessException e) {
+				throw new FileNotFoundException (Path + " (" + e.Message + ")");
+			}
+		}
+
 		public override string ToString ()
 		{
 			return Path;

@@ -8,13 +8,7 @@ namespace Java.IO
 	{
 		public FileReader (File file)
 		{
-			try {
-				Lector = new System.IO.StreamReader (file.Path, System.Text.Encoding.UTF8);
-			} catch (System.IO.IOException e) {
-				throw new FileNotFoundException (file.Path + " (" + e.Message + ")");
-			} catch (System.UnauthorizedAccessException e) {
-				throw new FileNotFoundException (file.Path + " (" + e.Message + ")");
-			}
+			Lector = file.Abrir (ruta => new System.IO.StreamReader (ruta, System.Text.Encoding.UTF8));
 		}
 	}
 }

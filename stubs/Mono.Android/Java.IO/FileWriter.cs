@@ -8,13 +8,7 @@ namespace Java.IO
 	{
 		public FileWriter (File file)
 		{
-			try {
-				Escritor = new System.IO.StreamWriter (file.Path, false, new System.Text.UTF8Encoding (false));
-			} catch (System.IO.IOException e) {
-				throw new IOException (file.Path + " (" + e.Message + ")");
-			} catch (System.UnauthorizedAccessException e) {
-				throw new IOException (file.Path + " (" + e.Message + ")");
-			}
+			Escritor = file.Abrir (ruta => new System.IO.StreamWriter (ruta, false, new System.Text.UTF8Encoding (false)));
 		}
 	}
 }
