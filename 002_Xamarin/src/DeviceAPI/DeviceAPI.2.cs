@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace Com.Dorvivex.Deviceapi {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorvivex.deviceapi']/class[@name='DeviceAPI']"
-	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/DeviceAPI", DoNotGenerateAcw=true)]
 	public sealed partial class DeviceAPI : global::Java.Lang.Object {
 
 

@@ -3,8 +3,6 @@ using Android.Runtime;
 
 namespace Com.Dorvivex.Deviceapi {
 
-	[global::Android.Runtime.Register ("com/dorvivex/deviceapi/RFIDWithUHF", DoNotGenerateAcw=true)]
-	[global::System.Obsolete ("This class is obsoleted in this android platform")]
 	public partial class RFIDWithUHF : global::Com.Dorvivex.Deviceapi.Device {
 
 #pragma warning disable 0169
