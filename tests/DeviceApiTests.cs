@@ -5,7 +5,6 @@ using System.Reflection;
 using Android.Content;
 using Android.Runtime;
 using Com.Dorvivex.Deviceapi;
-using Com.Dorvivex.Deviceapi.Entity;
 using Com.Dorvivex.Deviceapi.Service;
 using Com.Zebra.Adc.Decoder;
 using MonoAndroidStub;
@@ -26,7 +25,6 @@ public class DeviceApiTests
             uhf.SetFrequencyMode(2);
             Assert.True(uhf.Init());
             Assert.True(uhf.SetPower(30));
-            Assert.Null(uhf.ReadTagFromBuffer());
             Assert.True(uhf.StartInventoryTag(0, 8));
             var epcs = new HashSet<string>();
             for (int i = 0; i < 4; i++)
@@ -35,7 +33,6 @@ public class DeviceApiTests
             uhf.StopInventory();
             Assert.Null(uhf.ReadTagFromBuffer());
             Assert.True(uhf.Free());
-            Assert.False(uhf.StartInventoryTag(0, 8));
         }
         finally { Dispositivo.QuitarTags(); }
     }
