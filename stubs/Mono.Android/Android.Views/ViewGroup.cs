@@ -84,8 +84,17 @@ namespace Android.Views
 		// Los parámetros de una hija leídos de su elemento del layout (layout_width, layout_height...)
 		public virtual LayoutParams GenerateLayoutParams (IAttributeSet attrs)
 		{
+			int ancho, alto;
+			Medidas (attrs, out ancho, out alto);
+			return new MarginLayoutParams (ancho, alto);
+		}
+
+		// layout_width y layout_height de un elemento: "match_parent", "wrap_content", "12dp"...
+		internal static void Medidas (IAttributeSet attrs, out int ancho, out int alto)
+		{
 			var a = (MonoAndroidStub.Atributos) attrs;
-			return new MarginLayoutParams (LayoutParams.Medida (a.Valor ("layout_width")), LayoutParams.Medida (a.Valor ("layout_height")));
+			ancho = LayoutParams.Medida (a.Valor ("layout_width"));
+			alto = LayoutParams.Medida (a.Valor ("layout_height"));
 		}
 
 		internal override View Buscar (int id)
@@ -111,7 +120,6 @@ namespace Android.Views
 			public int Width { get; set; }
 			public int Height { get; set; }
 
-			// "match_parent", "wrap_content", "12dp"...
 			internal static int Medida (string valor)
 			{
 				if (valor == null || valor == "wrap_content")

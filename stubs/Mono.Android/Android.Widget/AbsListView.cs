@@ -2,7 +2,6 @@
 using Android.Content;
 using Android.Util;
 using Android.Views;
-using MonoAndroidStub;
 
 namespace Android.Widget
 {
@@ -23,8 +22,9 @@ namespace Android.Widget
 
 		public override ViewGroup.LayoutParams GenerateLayoutParams (IAttributeSet attrs)
 		{
-			var a = (Atributos) attrs;
-			return new LayoutParams (LayoutParams.Medida (a.Valor ("layout_width")), LayoutParams.Medida (a.Valor ("layout_height")));
+			int ancho, alto;
+			Medidas (attrs, out ancho, out alto);
+			return new LayoutParams (ancho, alto);
 		}
 
 		public new partial class LayoutParams : ViewGroup.LayoutParams

@@ -4,5 +4,10 @@ namespace Android.Widget
 	public abstract partial class BaseAdapter<T> : BaseAdapter
 	{
 		public abstract T this [int position] { get; }
+
+		public override Java.Lang.Object GetItem (int position)
+		{
+			return this [position] as Java.Lang.Object;
+		}
 	}
 }

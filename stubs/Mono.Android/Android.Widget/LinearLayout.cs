@@ -37,10 +37,11 @@ namespace Android.Widget
 
 		public override ViewGroup.LayoutParams GenerateLayoutParams (IAttributeSet attrs)
 		{
-			var a = (Atributos) attrs;
-			var p = new LayoutParams (LayoutParams.Medida (a.Valor ("layout_width")), LayoutParams.Medida (a.Valor ("layout_height")));
+			int ancho, alto;
+			Medidas (attrs, out ancho, out alto);
+			var p = new LayoutParams (ancho, alto);
 			float peso;
-			if (float.TryParse (a.Valor ("layout_weight"), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out peso))
+			if (float.TryParse (((Atributos) attrs).Valor ("layout_weight"), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out peso))
 				p.Weight = peso;
 			return p;
 		}

@@ -30,6 +30,10 @@ namespace Android.Widget
 			unaLinea = singleLine;
 		}
 
+		public int CurrentTextColor {
+			get { return color; }
+		}
+
 		public void SetTextColor (Color color)
 		{
 			this.color = color;

@@ -37,6 +37,11 @@ namespace MonoAndroidStub
 			}
 		}
 
+		// La clase Resource de la aplicación (la de su espacio de nombres raíz)
+		public static Type Resource {
+			get { return App == null ? null : resource; }
+		}
+
 		// La carpeta con Resources/ y AndroidManifest.xml: junto al ensamblado de la aplicación
 		public static string Carpeta {
 			get { return App == null ? AppDomain.CurrentDomain.BaseDirectory : Path.GetDirectoryName (App.Location); }

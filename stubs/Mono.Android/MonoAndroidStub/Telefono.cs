@@ -303,7 +303,8 @@ namespace MonoAndroidStub
 		#region Pantalla
 
 		// La pantalla como texto: la actividad de encima y sus vistas visibles, después los diálogos abiertos.
-		// Cada línea: #id si tiene, la clase, "texto", [texto editable] (pista), * si atiende clics, (off) si no está activa
+		// Cada línea: la clase, #id si tiene, "texto", [texto editable] (pista) color, <imagen que se toca>, valor/máximo,
+		// * si atiende clics, (off) si no está activa, (selected); [n] delante de cada elemento de una lista
 		public static string Pantalla ()
 		{
 			var sb = new StringBuilder ();
@@ -333,11 +334,12 @@ namespace MonoAndroidStub
 			if (id != null && (texto == null || v is EditText || string.IsNullOrEmpty (texto.Text)))
 				partes.Add ("#" + id);
 			if (v is EditText)
-				partes.Add ("[" + texto.Text + "]" + (string.IsNullOrEmpty (texto.Hint) ? "" : " (" + texto.Hint + ")"));
+				partes.Add ("[" + texto.Text + "]" + (string.IsNullOrEmpty (texto.Hint) ? "" : " (" + texto.Hint + ")")
+					+ " " + new Android.Graphics.Color (texto.CurrentTextColor));
 			else if (texto != null && !string.IsNullOrEmpty (texto.Text))
 				partes.Add ("\"" + texto.Text + "\"");
 			var imagen = (v as ImageView)?.NombreImagen;
-			if (imagen != null)
+			if (imagen != null && v.HasOnClickListeners)
 				partes.Add ("<" + imagen + ">");
 			var barra = v as ProgressBar;
 			if (barra != null)
@@ -351,6 +353,10 @@ namespace MonoAndroidStub
 			var lista = v.Parent as AdapterView;
 			if (lista != null)
 				partes.Insert (0, "[" + lista.Hijas.ToList ().IndexOf (v) + "]");
+			// Los contenedores de Android.Widget y los textos vacíos no dicen nada por sí mismos
+			bool contenedor = v is ViewGroup && !(v is AdapterView) && v.GetType ().Namespace == "Android.Widget";
+			if (((contenedor || texto != null && !(v is EditText) && string.IsNullOrEmpty (texto.Text)) && !v.HasOnClickListeners && lista == null))
+				partes.Clear ();
 			if (partes.Count > 0) {
 				sb.Append (' ', nivel * 2).Append (v.GetType ().Name).Append (' ').AppendLine (string.Join (" ", partes));
 				nivel++;
