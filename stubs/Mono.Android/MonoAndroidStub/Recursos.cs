@@ -42,9 +42,10 @@ namespace MonoAndroidStub
 			get { return App == null ? null : resource; }
 		}
 
-		// La carpeta con Resources/ y AndroidManifest.xml: junto al ensamblado de la aplicación
+		// La carpeta con Resources/ y AndroidManifest.xml: junto al ensamblado de la aplicación (el original, no su copia
+		// si un ejecutor de pruebas lo copia a otra parte)
 		public static string Carpeta {
-			get { return App == null ? AppDomain.CurrentDomain.BaseDirectory : Path.GetDirectoryName (App.Location); }
+			get { return App == null ? AppDomain.CurrentDomain.BaseDirectory : Path.GetDirectoryName (new Uri (App.CodeBase).LocalPath); }
 		}
 
 		static IEnumerable<Type> TiposDe (Assembly a)

@@ -337,7 +337,7 @@ namespace MonoAndroidStub
 				partes.Add ("[" + texto.Text + "]" + (string.IsNullOrEmpty (texto.Hint) ? "" : " (" + texto.Hint + ")")
 					+ " " + new Android.Graphics.Color (texto.CurrentTextColor));
 			else if (texto != null && !string.IsNullOrEmpty (texto.Text))
-				partes.Add ("\"" + texto.Text + "\"");
+				partes.Add ("\"" + texto.Text.TrimEnd ('\n') + "\"");
 			var imagen = (v as ImageView)?.NombreImagen;
 			if (imagen != null && v.HasOnClickListeners)
 				partes.Add ("<" + imagen + ">");
@@ -358,7 +358,8 @@ namespace MonoAndroidStub
 			if (((contenedor || texto != null && !(v is EditText) && string.IsNullOrEmpty (texto.Text)) && !v.HasOnClickListeners && lista == null))
 				partes.Clear ();
 			if (partes.Count > 0) {
-				sb.Append (' ', nivel * 2).Append (v.GetType ().Name).Append (' ').AppendLine (string.Join (" ", partes));
+				var sangria = new string (' ', nivel * 2);
+				sb.Append (sangria).Append (v.GetType ().Name).Append (' ').AppendLine (string.Join (" ", partes).Replace ("\n", "\n" + sangria + "  "));
 				nivel++;
 			}
 			var g = v as ViewGroup;
