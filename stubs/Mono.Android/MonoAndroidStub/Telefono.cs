@@ -117,7 +117,9 @@ namespace MonoAndroidStub
 			HiloUi.Poner (() => {
 				a.Parar ();
 				Quitar (a);
-				Actividad?.Empezar ();
+				var arriba = Actividad;
+				if (arriba != null && !arriba.Empezada)
+					arriba.Empezar ();
 			});
 		}
 
