@@ -3,7 +3,6 @@ namespace Android.Content.PM
 {
 	public partial class PackageInfo : Java.Lang.Object
 	{
-		public string PackageName { get; set; }
 		public string VersionName { get; set; }
 		public int VersionCode { get; set; }
 	}

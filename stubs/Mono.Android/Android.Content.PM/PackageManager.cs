@@ -13,7 +13,6 @@ namespace Android.Content.PM
 			if (packageName != Recursos.Paquete)
 				throw new NameNotFoundException (packageName);
 			return new PackageInfo {
-				PackageName = packageName,
 				VersionName = (string) m.Attribute (Recursos.NsAndroid + "versionName"),
 				VersionCode = (int?) m.Attribute (Recursos.NsAndroid + "versionCode") ?? 0,
 			};

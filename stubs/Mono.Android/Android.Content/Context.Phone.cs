@@ -63,11 +63,10 @@ namespace Android.Content
 			Telefono.Lanzar (type);
 		}
 
+		// En el teléfono simulado no hay otras aplicaciones (ni instalador de paquetes) que atiendan un Intent
 		public virtual void StartActivity (Intent intent)
 		{
-			if (intent.Componente == null)
-				throw new ActivityNotFoundException ("No Activity found to handle " + intent);
-			Telefono.Lanzar (intent.Componente);
+			throw new ActivityNotFoundException ("No Activity found to handle " + intent);
 		}
 	}
 }

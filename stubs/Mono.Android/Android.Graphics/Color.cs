@@ -10,11 +10,6 @@ namespace Android.Graphics
 			this.argb = argb;
 		}
 
-		public int ToArgb ()
-		{
-			return argb;
-		}
-
 		public static implicit operator int (Color color)
 		{
 			return color.argb;

@@ -1,9 +1,8 @@
-// Sustituto de Android.Util.DisplayMetrics (Mono.Android): la pantalla del teléfono simulado (apaisada, 1280x720).
+// Sustituto de Android.Util.DisplayMetrics (Mono.Android): la pantalla del teléfono simulado (apaisada, 720 píxeles de alto).
 namespace Android.Util
 {
 	public partial class DisplayMetrics : Java.Lang.Object
 	{
 		public int HeightPixels { get; set; } = 720;
-		public int WidthPixels { get; set; } = 1280;
 	}
 }

@@ -6,8 +6,6 @@ namespace Android.Views
 	[Flags]
 	public enum GravityFlags
 	{
-		NoGravity = 0,
-		CenterHorizontal = 1,
 		CenterVertical = 16,
 		Center = 17,
 	}
