@@ -74,6 +74,7 @@ public class RalvaNoTests : IDisposable
         Assert.Equal(new object[] { "127.0.0.1", 8080, "1234", 12, true },
             new object[] { App.prefs.GetString("IP", null), App.prefs.GetInt("port", 0), App.prefs.GetString("pw", null),
                 App.prefs.GetInt("pow", 0), App.prefs.GetBoolean("nf", false) });
+        Assert.Empty(Telefono.Errores);
     }
 
     // Con empresa se pide el PIN: uno malo se rechaza, el bueno abre el menú con las entradas que sus permisos dan.
@@ -114,6 +115,7 @@ public class RalvaNoTests : IDisposable
         Telefono.Atras();
         Assert.True(En("eLoginPin"));
         Assert.Equal(BaseActivity.Permisos.None, App.Permiso);
+        Assert.Empty(Telefono.Errores);
         Telefono.Atras();
         Assert.True(Telefono.Esperar(() => Telefono.Actividad == null));
     }
