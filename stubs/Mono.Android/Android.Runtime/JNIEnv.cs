@@ -3,7 +3,6 @@
 // las llamadas, constructores y campos se despachan a la clase Java registrada con ese nombre, que responde el valor
 // por defecto de Java donde no hay ninguna.
 using System;
-using System.Linq;
 using System.Reflection;
 using MonoAndroidStub;
 
@@ -11,10 +10,6 @@ namespace Android.Runtime
 {
 	public static partial class JNIEnv
 	{
-		public static IntPtr Handle {
-			get { return IntPtr.Zero; }
-		}
-
 		// clases, métodos y campos
 		public static IntPtr FindClass (string classname)
 		{
@@ -82,7 +77,6 @@ namespace Android.Runtime
 		public static IntPtr NewArray (byte[] array) => Jvm.NuevaReferencia (Jvm.AJava (array));
 		public static IntPtr NewArray (char[] array) => Jvm.NuevaReferencia (Jvm.AJava (array));
 		public static IntPtr NewArray (int[] array) => Jvm.NuevaReferencia (Jvm.AJava (array));
-		public static IntPtr NewArray (long[] array) => Jvm.NuevaReferencia (Jvm.AJava (array));
 		public static IntPtr NewArray (string[] array) => Jvm.NuevaReferencia (Jvm.AJava (array));
 		public static IntPtr NewArray<T> (T[] array) => Jvm.NuevaReferencia (Jvm.AJava (array));
 

@@ -34,9 +34,7 @@ namespace MonoAndroidStub
 		// Un id de método o de campo: nombra (clase, nombre, firma)
 		internal sealed class Miembro
 		{
-			public ClaseJava Clase;
 			public string Nombre, Firma;
-			public bool Estatico;
 		}
 
 		// Registra (o sustituye) el lado Java de una clase; devuelve la que había con ese nombre (sin comportamiento si no había)
@@ -103,11 +101,10 @@ namespace MonoAndroidStub
 
 		internal static IntPtr IdMiembro (IntPtr clase, string nombre, string firma, bool estatico)
 		{
-			var c = (ClaseJava) Valor (clase);
-			string clave = c.Nombre + "\n" + nombre + "\n" + firma + "\n" + estatico;
+			string clave = ((ClaseJava) Valor (clase)).Nombre + "\n" + nombre + "\n" + firma + "\n" + estatico;
 			lock (cerrojo) {
 				if (!idsMiembros.TryGetValue (clave, out var id)) {
-					miembros.Add (new Miembro { Clase = c, Nombre = nombre, Firma = firma, Estatico = estatico });
+					miembros.Add (new Miembro { Nombre = nombre, Firma = firma });
 					idsMiembros [clave] = id = new IntPtr (miembros.Count);
 				}
 				return id;
@@ -190,14 +187,6 @@ namespace MonoAndroidStub
 			if (o.Par != null && LlamarPar (o, nombre, firma, args, out resultado))
 				return resultado;
 			return Firma.PorDefecto (firma);
-		}
-
-		// Crea un objeto Java de una clase y llama a su constructor
-		public static ObjetoJava Nuevo (string clase, string firma, params object[] args)
-		{
-			var o = new ObjetoJava (Clase (clase));
-			o.Clase.Invocar (o, "<init>", firma, args, out _);
-			return o;
 		}
 
 		internal static object LlamarNoVirtual (object objeto, ClaseJava clase, string nombre, string firma, object[] args)
