@@ -184,7 +184,7 @@ namespace ServicioIntegracionIntercall.ComunicacionUDP
       remoteEp = new IPEndPoint(IPAddress.Any, 0);
 
       // Lectura modo no bloqueante
-      if (_SocketUDP.Available < _TamMensaje)
+      if (!_SocketUDP.Poll(0, SelectMode.SelectRead))
         return null;
 
       numBytesLeidos = _SocketUDP.ReceiveFrom(mensaje, ref remoteEp);
