@@ -207,3 +207,16 @@ public class IntercallTests : IClassFixture<IntercallTests.Planta>
         Assert.Contains(_Planta.Lineas(), l => l == "Generacion de alarma: No se ha encontrado la zona PASILLO. Se asocia al centro");
     }
 }
+
+public class IntercallFinTests
+{
+    [Fact]
+    public void CerrarLaVentanaFinalizaElServicio()
+    {
+        var planta = new IntercallTests.Planta();
+        string ultima = null;
+        planta.Ventana.FormClosed += delegate { ultima = (string)planta.Ventana.ListaMensajes.Rows[planta.Ventana.ListaMensajes.RowCount - 1].Cells[2].Value; };
+        planta.Dispose();
+        Assert.Equal("Controlador: Finaliza la actividad", ultima);
+    }
+}
