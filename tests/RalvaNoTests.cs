@@ -1,18 +1,25 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using Android.App;
 using Android.Preferences;
+using Android.Views;
+using Android.Widget;
 using MonoAndroidStub;
 using RalvaNo;
+using RalvaNo.Components;
 using Realms;
+using ServidorLavanderia;
 using Xunit;
 
 // La aplicación 007 en el teléfono simulado, empezando por MainActivity (detrás de la licencia de SplashActivity).
 public class RalvaNoTests : IDisposable
 {
     readonly string carpeta = Path.Combine(Path.GetTempPath(), "ralvano-" + Guid.NewGuid().ToString("N"));
-    readonly string carpetaAnterior = Dispositivo.Carpeta, variableAnterior = Environment.GetEnvironmentVariable("RALVANO_DISPOSITIVO");
+    readonly string carpetaAnterior = Dispositivo.Carpeta, modeloAnterior = Dispositivo.Modelo, variableAnterior = Environment.GetEnvironmentVariable("RALVANO_DISPOSITIVO");
 
     public RalvaNoTests()
     {
@@ -21,9 +28,15 @@ public class RalvaNoTests : IDisposable
         Environment.SetEnvironmentVariable("RALVANO_DISPOSITIVO", carpeta);
     }
 
+    Servidor servidor;
+
     public void Dispose()
     {
         Telefono.Cerrar();
+        Utils.ws?.Close();
+        servidor?.Parar();
+        Dispositivo.QuitarTags();
+        Dispositivo.Modelo = modeloAnterior;
         Dispositivo.Carpeta = carpetaAnterior;
         Environment.SetEnvironmentVariable("RALVANO_DISPOSITIVO", variableAnterior);
         try { Directory.Delete(carpeta, true); } catch (IOException) { }
@@ -47,6 +60,50 @@ public class RalvaNoTests : IDisposable
         Telefono.Escribir("tPass2", pass2);
         Telefono.Tocar("testConn");
     }
+
+    // El servidor de la lavandería (su ejemplo, con ese límite de tags) y la app sincronizada con él por la pantalla Main;
+    // después entra Juan (PIN 1234, todos los permisos)
+    private void Sincronizada(string modelo, int tags = 100, bool inexistentes = false)
+    {
+        Dispositivo.Modelo = modelo;
+        Directory.CreateDirectory(carpeta);
+        string datos = Path.Combine(carpeta, "servidor.json");
+        File.WriteAllText(datos, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "datos.json")).Replace("\"Tags\": 100", "\"Tags\": " + tags));
+        var libre = new TcpListener(IPAddress.Loopback, 0);
+        libre.Start();
+        int puerto = ((IPEndPoint)libre.LocalEndpoint).Port;
+        libre.Stop();
+        servidor = new Servidor(datos, "1234");
+        servidor.Iniciar("127.0.0.1", puerto);
+
+        Telefono.Iniciar(typeof(MainActivity));
+        if (inexistentes) Telefono.Tocar("noFilter");
+        Ajustes("127.0.0.1", puerto.ToString(), "1234", "1234");
+        Telefono.Tocar("btnconn");
+        Telefono.Tocar("swConn");
+        Assert.True(Telefono.Esperar(() => Utils.ws?.IsAlive == true));
+        Telefono.Tocar("bUpdate");
+        Assert.True(Telefono.Esperar(() => Cuenta("tBD") == "2"));
+        Telefono.Tocar("BtnLogo");
+        Telefono.Escribir("eLoginPin", "1234");
+        Telefono.Tocar("eLoginBtn");
+    }
+
+    private static string Cuenta(string id) => Telefono.Buscar<CajaX>(id).MainText;
+
+    // Con el gatillo (o el botón) empieza a leer los tags que hay en el campo, hasta ver esas cuentas, y para
+    private static void Leer(Action pulsar, string encontradas, string otras, params string[] epcs)
+    {
+        Dispositivo.QuitarTags();
+        Dispositivo.PonerTags(epcs);
+        pulsar();
+        Assert.True(Telefono.Esperar(() => Cuenta("tFound") == encontradas && Cuenta("tOthers") == otras), Telefono.Pantalla());
+        Assert.Contains("#bPlay <ic_parar>", Telefono.Pantalla());
+        pulsar();
+        Assert.Contains("#bPlay <ic_play>", Telefono.Pantalla());
+    }
+
+    private Dictionary<string, object> EnServidor(string idTag) => servidor.Datos.Tablas["VLAV_Prenda"].First(p => (string)p["IdTag"] == idTag);
 
     // Sin empresa el primer arranque pide los ajustes; se rechazan IP vacía, puerto malo y contraseñas vacías o
     // distintas; los buenos se guardan (IP, puerto, contraseña, potencia, mostrar inexistentes) y se pasa a
@@ -118,5 +175,65 @@ public class RalvaNoTests : IDisposable
         Assert.Empty(Telefono.Errores);
         Telefono.Atras();
         Assert.True(Telefono.Esperar(() => Telefono.Actividad == null));
+    }
+
+    // Contar con la C72: el filtro de tipo deja la camisa A en encontradas y el pantalón B con el tag desconocido (que se
+    // conserva con "Mostrar tags inexistentes") en otras; su lista se exporta como búsqueda CSV (subida 4) al servidor.
+    [Fact]
+    public void ContarConLaC72FiltraYExportaLaLista()
+    {
+        Sincronizada("c72e", inexistentes: true);
+        Telefono.Tocar("mSearch");
+        Telefono.Tocar("spTipo");
+        Telefono.Tocar("Camisa");
+        Leer(() => Telefono.Tecla((Keycode)139), "1", "2", "E2000000000000000000000A", "E2000000000000000000000B", "E20000000000000000000099");
+
+        Telefono.Tocar("tOthers");
+        Telefono.Escribir("btnExp", "Planta 2");
+        Telefono.Tocar("btnExp");
+        Assert.True(Telefono.Esperar(() => servidor.Datos.Busquedas.Any(b => b.Title.StartsWith("Planta 2|"))));
+        Assert.Equal(new[] { "0000000BTT", "00000099TT" }, servidor.Datos.Busquedas[0].Prendas.Select(p => p.Split(';')[0]).OrderBy(t => t));
+        Assert.Empty(Telefono.Errores);
+    }
+
+    // Alta con la Clou (gatillo F1): más tags que el límite de la licencia se rechazan; una prenda nueva con el tipo
+    // elegido se guarda y se sube (2) al servidor.
+    [Fact]
+    public void AltaConLaClouRespetaLaLicenciaYSube()
+    {
+        Sincronizada("UHFHandset", tags: 2);
+        Telefono.Tocar("mNew");
+        Telefono.Tocar("spTipo");
+        Telefono.Tocar("Camisa");
+        Leer(() => Telefono.Tecla(Keycode.F1), "1", "2", "E2000000000000000000000A", "E2000000000000000000000C", "E2000000000000000000000D");
+        Telefono.Tocar("bDone");
+        Assert.True(Telefono.Esperar(() => Se("La licencia permite 2 tags")));
+        Telefono.Tocar("OK");
+
+        Telefono.Tocar("bClear");
+        Leer(() => Telefono.Tecla(Keycode.F1), "0", "1", "E2000000000000000000000C");
+        Telefono.Tocar("bDone");
+        Telefono.Tocar("OK");
+        Assert.True(Telefono.Esperar(() => servidor.Datos.Tablas["VLAV_Prenda"].Any(p => (string)p["IdTag"] == "0000000CTT")));
+        Assert.Equal(5, Realm.GetInstance().All<VLAV_Prenda>().First(p => p.IdTag == "0000000CTT").IdTipoPrenda);
+        Assert.Equal(5L, Convert.ToInt64(EnServidor("0000000CTT")["IdTipoPrenda"]));
+        Assert.Empty(Telefono.Errores);
+    }
+
+    // Estado (con el botón de lectura): Reposo (-9) pide además la plaza; la prenda leída pasa a ese estado y plaza y se sube (1) al servidor.
+    [Fact]
+    public void EstadoReposoConPlazaSeAsignaYSube()
+    {
+        Sincronizada("c72e");
+        Telefono.Tocar("mClassify");
+        Telefono.Tocar("spEstado");
+        Telefono.Tocar("Reposo");
+        Telefono.Tocar("Hab 101");
+        Leer(() => Telefono.Tocar("bPlay"), "1", "0", "E2000000000000000000000A");
+        Telefono.Tocar("bDone");
+        Telefono.Tocar("Procesar 1");
+        Assert.True(Telefono.Esperar(() => Convert.ToInt64(EnServidor("0000000ATT")["IdEstado"]) == -9));
+        Assert.Equal(4L, Convert.ToInt64(EnServidor("0000000ATT")["IDPlazaReposo"]));
+        Assert.Empty(Telefono.Errores);
     }
 }
