@@ -285,9 +285,20 @@ namespace NotasDeVoz.Comunicacion
             Cerrar = cerrar;
             int TamMensaje = mensaje.Count();
             byte[] bufferTamMensaje = new ASCIIEncoding().GetBytes(TamMensaje.ToString("X8"));
-            _Stream.BeginWrite(bufferTamMensaje, 0, bufferTamMensaje.Count(), OnEnviadoMensajeCallback, this);
-            // y se envia el mensaje
-            _Stream.BeginWrite(mensaje, 0, mensaje.Count(), OnEnviadoMensajeCallback, this);
+            //se envia de forma sincrona: un cierre a continuacion no debe perder el mensaje, ni mezclarse con otro envio
+            lock (this)
+            {
+                try
+                {
+                    _Stream.Write(bufferTamMensaje, 0, bufferTamMensaje.Count());
+                    // y se envia el mensaje
+                    _Stream.Write(mensaje, 0, mensaje.Count());
+                }
+                catch (Exception ex)
+                {
+                    OnErrorEnvio(ex.Message);
+                }
+            }
         }
         public void Stop()
         {
