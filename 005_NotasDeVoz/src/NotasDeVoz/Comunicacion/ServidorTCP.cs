@@ -154,6 +154,7 @@ namespace NotasDeVoz.Comunicacion
         public void Stop()
         {
             _Listener.Stop();
+            lock (_Conexiones) //las conexiones tambien se cierran desde sus propios hilos
             foreach (ConexionTCP c in _Conexiones)
             {
                 c.Stop();
