@@ -90,12 +90,15 @@ public class SincronizacionTests : IDisposable
         Assert.Equal(100, App.prefs.GetInt("tags", 0));
         Assert.Equal(3, App.prefs.GetInt("idemp", -1));
         Assert.True(Telefono.Esperar(() => !realm.All<PrendaEstado>().Any() && !realm.All<PrendaAlta>().Any()));
-        lock (servidor.Datos)
+        Assert.True(Telefono.Esperar(() =>
         {
-            var prendas = servidor.Datos.Tablas["VLAV_Prenda"];
-            Assert.Equal("-9", prendas.Single(p => (string)p["IdTag"] == "0000000BTT")["IdEstado"]);
-            Assert.Equal("6", prendas.Single(p => (string)p["IdTag"] == "0000000DTT")["IdTipoPrenda"]);
-        }
+            lock (servidor.Datos)
+            {
+                var prendas = servidor.Datos.Tablas["VLAV_Prenda"];
+                return Equals(prendas.Single(p => (string)p["IdTag"] == "0000000BTT")["IdEstado"], "-9")
+                    && Equals(prendas.SingleOrDefault(p => (string)p["IdTag"] == "0000000DTT")?["IdTipoPrenda"], "6");
+            }
+        }));
         var a = realm.All<VLAV_Prenda>().Single(p => p.IdTag == "0000000ATT");
         Assert.Equal(new object[] { 11, 1, "Ana López", new DateTime(2019, 12, 25, 10, 0, 0), false },
             new object[] { a.Id, a.IdColor, a.Propietario, a.FechaCompra.DateTime, a.Perdida });
