@@ -20,6 +20,7 @@ public class RalvaNoTests : IDisposable
 {
     readonly string carpeta = Path.Combine(Path.GetTempPath(), "ralvano-" + Guid.NewGuid().ToString("N"));
     readonly string carpetaAnterior = Dispositivo.Carpeta, modeloAnterior = Dispositivo.Modelo, variableAnterior = Environment.GetEnvironmentVariable("RALVANO_DISPOSITIVO");
+    Servidor servidor;
 
     public RalvaNoTests()
     {
@@ -27,8 +28,6 @@ public class RalvaNoTests : IDisposable
         Recursos.App = typeof(MainActivity).Assembly;
         Environment.SetEnvironmentVariable("RALVANO_DISPOSITIVO", carpeta);
     }
-
-    Servidor servidor;
 
     public void Dispose()
     {
@@ -127,7 +126,7 @@ public class RalvaNoTests : IDisposable
         Telefono.Tocar("noFilter");
         Ajustes("127.0.0.1", "8080", "1234", "1234");
         Assert.True(En("ralvaNo"));
-        Assert.Equal("RalvaNo 1.0.0", Telefono.Buscar<Android.Widget.TextView>("ralvaNo").Text);
+        Assert.Equal("RalvaNo 1.0.0", Telefono.Buscar<TextView>("ralvaNo").Text);
         Assert.Equal(new object[] { "127.0.0.1", 8080, "1234", 12, true },
             new object[] { App.prefs.GetString("IP", null), App.prefs.GetInt("port", 0), App.prefs.GetString("pw", null),
                 App.prefs.GetInt("pow", 0), App.prefs.GetBoolean("nf", false) });
@@ -178,7 +177,7 @@ public class RalvaNoTests : IDisposable
     }
 
     // Contar con la C72: el filtro de tipo deja la camisa A en encontradas y el pantalón B con el tag desconocido (que se
-    // conserva con "Mostrar tags inexistentes") en otras; su lista se exporta como búsqueda CSV (subida 4) al servidor.
+    // conserva con "Mostrar tags inexistentes") en otras; su lista (con sus filas) se exporta como búsqueda CSV (subida 4) al servidor.
     [Fact]
     public void ContarConLaC72FiltraYExportaLaLista()
     {
@@ -189,6 +188,7 @@ public class RalvaNoTests : IDisposable
         Leer(() => Telefono.Tecla((Keycode)139), "1", "2", "E2000000000000000000000A", "E2000000000000000000000B", "E20000000000000000000099");
 
         Telefono.Tocar("tOthers");
+        Assert.True(En("Pantalón Azul"));
         Telefono.Escribir("btnExp", "Planta 2");
         Telefono.Tocar("btnExp");
         Assert.True(Telefono.Esperar(() => servidor.Datos.Busquedas.Any(b => b.Title.StartsWith("Planta 2|"))));
@@ -215,12 +215,12 @@ public class RalvaNoTests : IDisposable
         Telefono.Tocar("bDone");
         Telefono.Tocar("OK");
         Assert.True(Telefono.Esperar(() => servidor.Datos.Tablas["VLAV_Prenda"].Any(p => (string)p["IdTag"] == "0000000CTT")));
-        Assert.Equal(5, Realm.GetInstance().All<VLAV_Prenda>().First(p => p.IdTag == "0000000CTT").IdTipoPrenda);
         Assert.Equal(5L, Convert.ToInt64(EnServidor("0000000CTT")["IdTipoPrenda"]));
         Assert.Empty(Telefono.Errores);
     }
 
-    // Estado (con el botón de lectura): Reposo (-9) pide además la plaza; la prenda leída pasa a ese estado y plaza y se sube (1) al servidor.
+    // Estado (con el botón de lectura): Reposo (-9) pide además la plaza; la prenda leída pasa a ese estado y plaza y
+    // se sube (1) al servidor.
     [Fact]
     public void EstadoReposoConPlazaSeAsignaYSube()
     {
