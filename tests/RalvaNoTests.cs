@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using Android.App;
 using Android.Preferences;
 using Android.Views;
@@ -27,6 +28,17 @@ public class RalvaNoTests : IDisposable
         Dispositivo.Carpeta = carpeta;
         Recursos.App = typeof(MainActivity).Assembly;
         Environment.SetEnvironmentVariable("RALVANO_DISPOSITIVO", carpeta);
+        PoolLibre();
+    }
+
+    // Cada MainActivity deja un hilo del pool en ProcessTag (un bucle sin fin) y aquí arrancan muchas en un solo proceso:
+    // sin hilos libres, conectar y los Task.Delay esperan segundos a que Mono añada uno. El pool vuelve a tener libre su
+    // mínimo, como en un proceso nuevo.
+    internal static void PoolLibre()
+    {
+        ThreadPool.GetMaxThreads(out int max, out int io);
+        ThreadPool.GetAvailableThreads(out int libres, out _);
+        ThreadPool.SetMinThreads(Environment.ProcessorCount + max - libres, io);
     }
 
     public void Dispose()

@@ -32,6 +32,7 @@ public class SincronizacionTests : IDisposable
         servidor = new Servidor(Path.Combine(carpeta, "servidor.json"), "1234");
         servidor.Iniciar("127.0.0.1", puerto);
         Utils.ws = null;
+        RalvaNoTests.PoolLibre();
     }
 
     public void Dispose()
@@ -67,7 +68,8 @@ public class SincronizacionTests : IDisposable
     {
         Assert.True(Telefono.Esperar(() => Telefono.Buscar("bUpdate").Enabled), Telefono.Pantalla());
         Telefono.Tocar("bUpdate");
-        Assert.True(Telefono.Esperar(() => Log().Contains("Sincronización terminada"), 10000), Telefono.Pantalla());
+        // El registro es estático: vale el "terminada" que sigue a esta petición, no el de una prueba anterior
+        Assert.True(Telefono.Esperar(() => Log().Split(new[] { "Pidiendo datos" }, StringSplitOptions.None).Last().Contains("Sincronización terminada"), 10000), Telefono.Pantalla());
     }
 
     // Actualizar: versión, límite de tags, lo pendiente (un estado y un alta) sube y se borra, el volcado queda en
