@@ -212,12 +212,11 @@ public class NotasDeVozTests : IDisposable
         s = Conectar();
         Enviar(s, "NA00000003" + "1" + "..".PadRight(32, 'f'));
         Assert.Equal("NA0000000300", Recibir(s));
-        // el servicio de voz rechaza la cuenta: se cancela la nota y se cierra sin FT
+        // el servicio de voz rechaza la cuenta tras el primer audio, sin esperar al FA: se cancela la nota y se cierra sin FT
         s = Conectar();
         Enviar(s, "NA00000004" + "2" + Id('g'));
         Assert.Equal("NA0000000411", Recibir(s));
         Enviar(s, "CA00000005", Audio(0.1));
-        Enviar(s, "FA00000006");
-        Assert.Equal(new[] { "CA000000051", "FA000000061" }, RecibirHastaCierre(s));
+        Assert.Equal(new[] { "CA000000051" }, RecibirHastaCierre(s));
     }
 }
