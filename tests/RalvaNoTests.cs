@@ -114,7 +114,10 @@ public class RalvaNoTests : IDisposable
         Assert.Contains("#bPlay <ic_play>", Telefono.Pantalla());
     }
 
-    private Dictionary<string, object> EnServidor(string idTag) => servidor.Datos.Tablas["VLAV_Prenda"].First(p => (string)p["IdTag"] == idTag);
+    // los datos del servidor cambian en su hilo: se leen con su cerrojo
+    private T EnServidor<T>(Func<Datos, T> leer) { lock (servidor.Datos) return leer(servidor.Datos); }
+
+    private Dictionary<string, object> EnServidor(string idTag) => EnServidor(d => d.Tablas["VLAV_Prenda"].FirstOrDefault(p => (string)p["IdTag"] == idTag));
 
     // Sin empresa el primer arranque pide los ajustes; se rechazan IP vacía, puerto malo y contraseñas vacías o
     // distintas; los buenos se guardan (IP, puerto, contraseña, potencia, mostrar inexistentes) y se pasa a
@@ -203,7 +206,7 @@ public class RalvaNoTests : IDisposable
         Assert.True(En("Pantalón Azul"));
         Telefono.Escribir("btnExp", "Planta 2");
         Telefono.Tocar("btnExp");
-        Assert.True(Telefono.Esperar(() => servidor.Datos.Busquedas.Any(b => b.Title.StartsWith("Planta 2|"))));
+        Assert.True(Telefono.Esperar(() => EnServidor(d => d.Busquedas.Any(b => b.Title.StartsWith("Planta 2|")))));
         Assert.Equal(new[] { "0000000BTT", "00000099TT" }, servidor.Datos.Busquedas[0].Prendas.Select(p => p.Split(';')[0]).OrderBy(t => t));
         Assert.Empty(Telefono.Errores);
     }
@@ -226,7 +229,7 @@ public class RalvaNoTests : IDisposable
         Leer(() => Telefono.Tecla(Keycode.F1), "0", "1", "E2000000000000000000000C");
         Telefono.Tocar("bDone");
         Telefono.Tocar("OK");
-        Assert.True(Telefono.Esperar(() => servidor.Datos.Tablas["VLAV_Prenda"].Any(p => (string)p["IdTag"] == "0000000CTT")));
+        Assert.True(Telefono.Esperar(() => EnServidor("0000000CTT") != null));
         Assert.Equal(5L, Convert.ToInt64(EnServidor("0000000CTT")["IdTipoPrenda"]));
         Assert.Empty(Telefono.Errores);
     }
