@@ -89,6 +89,7 @@ public class RalvaNoTests : IDisposable
 
         Telefono.Iniciar(typeof(MainActivity));
         if (inexistentes) Telefono.Tocar("noFilter");
+        Telefono.Escribir("sbPower", "12");
         Ajustes("127.0.0.1", puerto.ToString(), "1234", "1234");
         Telefono.Tocar("btnconn");
         Telefono.Tocar("swConn");
@@ -201,6 +202,7 @@ public class RalvaNoTests : IDisposable
         Telefono.Tocar("spTipo");
         Telefono.Tocar("Camisa");
         Leer(() => Telefono.Tecla((Keycode)139), "1", "2", "E2000000000000000000000A", "E2000000000000000000000B", "E20000000000000000000099");
+        Assert.Equal(12, ((ObjetoJava)Jvm.Valor(Com.Dorvivex.Deviceapi.RFIDWithUHF.Instance.Handle))["potencia"]); // la potencia de Ajustes
 
         Telefono.Tocar("tOthers");
         Assert.True(En("Pantalón Azul"));
@@ -221,6 +223,7 @@ public class RalvaNoTests : IDisposable
         Telefono.Tocar("spTipo");
         Telefono.Tocar("Camisa");
         Leer(() => Telefono.Tecla(Keycode.F1), "1", "2", "E2000000000000000000000A", "E2000000000000000000000C", "E2000000000000000000000D");
+        Assert.Equal("1,12", ((ObjetoJava)Jvm.Valor(Com.Pda.Rfid.Uhf.UHFReader.UHFInstance.Handle))["potencia"]); // la potencia de Ajustes
         Telefono.Tocar("bDone");
         Assert.True(Telefono.Esperar(() => Se("La licencia permite 2 tags")));
         Telefono.Tocar("OK");

@@ -1,6 +1,6 @@
 // Sustituto del dispositivo: el lado Java del SDK del lector UHF de la pistola Clou (com/pda/rfid/uhf/UHF, la instancia
 // que da UHFReader.getUHFInstance, y com/pda/rfid/EPCModel). Un lector simulado: OpenConnect guarda el listener
-// (IAsynchronousMessage), SetPower responde el "0" de éxito del SDK, Read_EPC lee en un hilo propio y, mientras lee,
+// (IAsynchronousMessage), SetPower guarda la potencia ("antena,potencia") y responde el "0" de éxito del SDK, Read_EPC lee en un hilo propio y, mientras lee,
 // entrega una y otra vez cada etiqueta del campo (Dispositivo.TagsEnCampo) al OutPutEPC del listener; Stop y
 // CloseConnect lo paran. Nada más del SDK se simula.
 using System.Threading;
@@ -24,7 +24,10 @@ namespace MonoAndroidStub
 
 			Metodo ("OpenConnect", "(ZLcom/pda/rfid/IAsynchronousMessage;)Z", (este, a) => Conectar (a [1]));
 			Metodo ("OpenConnect", "(Lcom/pda/rfid/IAsynchronousMessage;)Z", (este, a) => Conectar (a [0]));
-			Metodo ("SetPower", "(Ljava/lang/String;)Ljava/lang/String;", (este, a) => Exito);
+			Metodo ("SetPower", "(Ljava/lang/String;)Ljava/lang/String;", (este, a) => {
+				este ["potencia"] = a [0];
+				return Exito;
+			});
 			Metodo ("Read_EPC", "(Ljava/lang/String;)Ljava/lang/String;", (este, a) => Leer ());
 			Metodo ("Stop", "()Ljava/lang/String;", (este, a) => Parar ());
 			Metodo ("CloseConnect", "()V", (este, a) => {

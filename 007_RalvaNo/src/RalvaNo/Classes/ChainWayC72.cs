@@ -50,9 +50,6 @@ namespace RalvaNo.Classes
         /// </summary>
         public override void Connect()
         {
-            if (_connected)
-                return;
-
             uhfAPI.SetPower(this.Power);
         }
 
