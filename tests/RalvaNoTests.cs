@@ -20,14 +20,13 @@ using Xunit;
 public class RalvaNoTests : IDisposable
 {
     readonly string carpeta = Path.Combine(Path.GetTempPath(), "ralvano-" + Guid.NewGuid().ToString("N"));
-    readonly string carpetaAnterior = Dispositivo.Carpeta, modeloAnterior = Dispositivo.Modelo, variableAnterior = Environment.GetEnvironmentVariable("RALVANO_DISPOSITIVO");
+    readonly string carpetaAnterior = Dispositivo.Carpeta, modeloAnterior = Dispositivo.Modelo;
     Servidor servidor;
 
     public RalvaNoTests()
     {
         Dispositivo.Carpeta = carpeta;
         Recursos.App = typeof(MainActivity).Assembly;
-        Environment.SetEnvironmentVariable("RALVANO_DISPOSITIVO", carpeta);
         PoolLibre();
     }
 
@@ -41,6 +40,20 @@ public class RalvaNoTests : IDisposable
         ThreadPool.SetMinThreads(Environment.ProcessorCount + max - libres, io);
     }
 
+    // El servidor de la lavandería en 127.0.0.1 y un puerto libre, con una copia (cambiada) de su muestra
+    internal static Servidor Lavanderia(string carpeta, Func<string, string> cambio, out int puerto)
+    {
+        string datos = Path.Combine(carpeta, "servidor.json");
+        File.WriteAllText(datos, cambio(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "datos.json"))));
+        var libre = new TcpListener(IPAddress.Loopback, 0);
+        libre.Start();
+        puerto = ((IPEndPoint)libre.LocalEndpoint).Port;
+        libre.Stop();
+        var servidor = new Servidor(datos, "1234");
+        servidor.Iniciar("127.0.0.1", puerto);
+        return servidor;
+    }
+
     public void Dispose()
     {
         Telefono.Cerrar();
@@ -49,7 +62,6 @@ public class RalvaNoTests : IDisposable
         Dispositivo.QuitarTags();
         Dispositivo.Modelo = modeloAnterior;
         Dispositivo.Carpeta = carpetaAnterior;
-        Environment.SetEnvironmentVariable("RALVANO_DISPOSITIVO", variableAnterior);
         try { Directory.Delete(carpeta, true); } catch (IOException) { }
     }
 
@@ -78,14 +90,7 @@ public class RalvaNoTests : IDisposable
     {
         Dispositivo.Modelo = modelo;
         Directory.CreateDirectory(carpeta);
-        string datos = Path.Combine(carpeta, "servidor.json");
-        File.WriteAllText(datos, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "datos.json")).Replace("\"Tags\": 100", "\"Tags\": " + tags));
-        var libre = new TcpListener(IPAddress.Loopback, 0);
-        libre.Start();
-        int puerto = ((IPEndPoint)libre.LocalEndpoint).Port;
-        libre.Stop();
-        servidor = new Servidor(datos, "1234");
-        servidor.Iniciar("127.0.0.1", puerto);
+        servidor = Lavanderia(carpeta, datos => datos.Replace("\"Tags\": 100", "\"Tags\": " + tags), out int puerto);
 
         Telefono.Iniciar(typeof(MainActivity));
         if (inexistentes) Telefono.Tocar("noFilter");

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using MonoAndroidStub;
 using RalvaNo;
 using RalvaNo.Components;
@@ -15,7 +13,7 @@ using Xunit;
 public class SincronizacionTests : IDisposable
 {
     readonly string carpeta = Path.Combine(Path.GetTempPath(), "sincronizacion-" + Guid.NewGuid().ToString("N"));
-    readonly string carpetaAnterior = Dispositivo.Carpeta, variableAnterior = Environment.GetEnvironmentVariable("RALVANO_DISPOSITIVO");
+    readonly string carpetaAnterior = Dispositivo.Carpeta;
     readonly Servidor servidor;
     readonly int puerto;
 
@@ -23,14 +21,7 @@ public class SincronizacionTests : IDisposable
     {
         Directory.CreateDirectory(carpeta);
         Dispositivo.Carpeta = carpeta;
-        Environment.SetEnvironmentVariable("RALVANO_DISPOSITIVO", carpeta);
-        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "datos.json"), Path.Combine(carpeta, "servidor.json"));
-        var libre = new TcpListener(IPAddress.Loopback, 0);
-        libre.Start();
-        puerto = ((IPEndPoint)libre.LocalEndpoint).Port;
-        libre.Stop();
-        servidor = new Servidor(Path.Combine(carpeta, "servidor.json"), "1234");
-        servidor.Iniciar("127.0.0.1", puerto);
+        servidor = RalvaNoTests.Lavanderia(carpeta, datos => datos, out puerto);
         Utils.ws = null;
         RalvaNoTests.PoolLibre();
     }
@@ -41,7 +32,6 @@ public class SincronizacionTests : IDisposable
         Utils.ws?.Close();
         servidor.Parar();
         Dispositivo.Carpeta = carpetaAnterior;
-        Environment.SetEnvironmentVariable("RALVANO_DISPOSITIVO", variableAnterior);
         try { Directory.Delete(carpeta, true); } catch (IOException) { }
     }
 

@@ -23,16 +23,11 @@ namespace Realms
 
         public static RealmConfiguration DefaultConfiguration { get; set; } = new RealmConfiguration();
 
-        // La carpeta del dispositivo: RALVANO_DISPOSITIVO, si no ./dispositivo (la misma que la del sustituto de Android).
+        // La carpeta del dispositivo del sustituto de Android (Dispositivo.Carpeta).
         // Se lee en cada uso, así cada arranque (o prueba) con otra carpeta tiene su propio almacén.
         public string DatabasePath
         {
-            get
-            {
-                string carpeta = Environment.GetEnvironmentVariable("RALVANO_DISPOSITIVO");
-                if (string.IsNullOrEmpty(carpeta)) carpeta = Path.Combine(Directory.GetCurrentDirectory(), "dispositivo");
-                return Path.GetFullPath(Path.Combine(carpeta, ruta ?? "default.realm"));
-            }
+            get { return Path.GetFullPath(Path.Combine(MonoAndroidStub.Dispositivo.Carpeta, ruta ?? "default.realm")); }
         }
     }
 
