@@ -153,16 +153,30 @@ public class NotasDeVozTests : IDisposable
         Assert.False(File.Exists($"{Dir}\\{Id('c')}.wav"));
     }
 
+    // El mes lleva 6 s traducidos (solo cuentan las líneas ,1): una nota de 2 s llega al límite de 8 y la siguiente ya no
+    // se traduce; al volver a arrancar, el mes (8 s) deshabilita la traducción desde el principio.
     [Fact]
-    public void LimiteMensualAlcanzadoDeshabilitaLaTraduccionAlArrancar()
+    public void LimiteMensualDeshabilitaLaTraduccion()
     {
         Directory.CreateDirectory(Dir);
         File.WriteAllText($"{Dir}\\NotasDeVoz.{DateTime.UtcNow.Year}.{DateTime.UtcNow.Month:D2}.csv",
             "n1,2026/01/01 00:00:00,4,1\nn2,2026/01/01 00:00:00,9,0\nn3,2026/01/01 00:00:00,2,1\n");
-        Arrancar(traduccion: true, maxSegundos: 6);
+        Arrancar(traduccion: true, maxSegundos: 8);
         NetworkStream s = Conectar();
         Enviar(s, "NA00000001" + "2" + Id('d'));
-        Assert.Equal("NA0000000101", Recibir(s));
+        Assert.Equal("NA0000000111", Recibir(s));
+        Enviar(s, "CA00000002", Audio(2));
+        Enviar(s, "FA00000003");
+        Assert.Matches("^FT", RecibirHastaCierre(s).Last());
+        s = Conectar();
+        Enviar(s, "NA00000004" + "2" + Id('e'));
+        Assert.Equal("NA0000000401", Recibir(s));
+
+        _Servidor.Stop();
+        Arrancar(traduccion: true, maxSegundos: 8);
+        s = Conectar();
+        Enviar(s, "NA00000005" + "2" + Id('f'));
+        Assert.Equal("NA0000000501", Recibir(s));
     }
 
     [Fact]

@@ -94,6 +94,7 @@ public class RalvaNoTests : IDisposable
 
         Telefono.Iniciar(typeof(MainActivity));
         if (inexistentes) Telefono.Tocar("noFilter");
+        if (modelo == "UHFHandset") Assert.Equal(25, Telefono.Buscar<SeekBar>("sbPower").Progress); // sin potencia guardada (30): el máximo de la Clou
         Telefono.Escribir("sbPower", "12");
         Ajustes("127.0.0.1", puerto.ToString(), "1234", "1234");
         Telefono.Tocar("btnconn");
@@ -154,7 +155,8 @@ public class RalvaNoTests : IDisposable
         Assert.Empty(Telefono.Errores);
     }
 
-    // Con empresa se pide el PIN: uno malo se rechaza, el bueno abre el menú con las entradas que sus permisos dan.
+    // Con empresa se pide el PIN: uno malo se rechaza y bloquea esa pantalla (también el bueno) hasta que se vuelve a
+    // abrir; entonces el bueno abre el menú con las entradas que sus permisos dan.
     // Los iconos de arriba cambian de pantalla; los ajustes borran la base de datos tras confirmarlo. Atrás cierra
     // la sesión y dos veces seguidas (en 2 s) sale de la aplicación.
     [Fact]
@@ -170,6 +172,10 @@ public class RalvaNoTests : IDisposable
         Telefono.Escribir("eLoginPin", "9999");
         Telefono.Tocar("eLoginBtn");
         Assert.Contains("PIN incorrecto", Telefono.Toasts);
+        Telefono.Escribir("eLoginPin", "1234");
+        Telefono.Tocar("eLoginBtn");
+        Assert.Equal(2, Telefono.Toasts.Count(t => t == "PIN incorrecto"));
+        Telefono.Tocar("BtnLogo");
         Telefono.Escribir("eLoginPin", "1234");
         Telefono.Tocar("eLoginBtn");
         Assert.True(En("mSearch"));
@@ -242,13 +248,17 @@ public class RalvaNoTests : IDisposable
         Assert.Empty(Telefono.Errores);
     }
 
-    // Estado (con el botón de lectura): Reposo (-9) pide además la plaza; la prenda leída pasa a ese estado y plaza y
-    // se sube (1) al servidor.
+    // Estado (con el botón de lectura): sin estado el gatillo no lee; Reposo (-9) pide además la plaza; la prenda
+    // leída pasa a ese estado y plaza y se sube (1) al servidor.
     [Fact]
     public void EstadoReposoConPlazaSeAsignaYSube()
     {
         Sincronizada("c72e");
         Telefono.Tocar("mClassify");
+        Dispositivo.PonerTags("E2000000000000000000000A");
+        Telefono.Tecla((Keycode)139);
+        Assert.Contains("Seleccione un estado", Telefono.Toasts);
+        Assert.Contains("#bPlay <ic_play>", Telefono.Pantalla());
         Telefono.Tocar("spEstado");
         Telefono.Tocar("Reposo");
         Telefono.Tocar("Hab 101");

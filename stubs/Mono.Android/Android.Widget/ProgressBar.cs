@@ -7,7 +7,7 @@ namespace Android.Widget
 {
 	public partial class ProgressBar : View
 	{
-		int progreso;
+		int progreso, max = 100;
 
 		public ProgressBar (Context context) : base (context)
 		{
@@ -20,7 +20,11 @@ namespace Android.Widget
 				Max = max;
 		}
 
-		public int Max { get; set; } = 100;
+		// como en Android, un máximo por debajo del valor lo baja a él
+		public int Max {
+			get { return max; }
+			set { max = System.Math.Max (0, value); Progress = progreso; }
+		}
 
 		public int Progress {
 			get { return progreso; }

@@ -79,7 +79,7 @@ namespace NotasDeVoz.AccesoDatosLib
                         ret += NumSegundosLinea(linea);
                     }
                 }
-                return ret;
+                return _NumSegundosTraduccion = ret;
             }
         }
         public int NewNotaDeVoz(string IdNota, int numSegundos, bool traduccion)

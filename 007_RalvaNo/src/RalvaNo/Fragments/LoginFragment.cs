@@ -68,6 +68,7 @@ namespace RalvaNo.Fragments
 				oInputMethodManager.HideSoftInputFromWindow(eLoginBtn.WindowToken, HideSoftInputFlags.None);
 			}else
 			{
+				intentos = 0;
 				Utils.ShowToast(act, GetText(Resource.String.bad_pin), ToastLength.Long);
 			}
 		}

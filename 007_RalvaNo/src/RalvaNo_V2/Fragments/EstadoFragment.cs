@@ -32,7 +32,7 @@ namespace RalvaNo.Fragments
         public override void BotonLectura()
         {
             var estado = GetKeyVal<ISpinnerItemObject>(spEstado);
-            if (estado == 0)
+            if ((estado ?? 0) == 0)
             {
                 Utils.ShowToast(act, Resource.String.seleccione_un_estado, ToastLength.Long);
             }
