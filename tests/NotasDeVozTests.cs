@@ -10,7 +10,8 @@ using NotasDeVoz.Nucleo;
 using Xunit;
 
 // Servidor de notas de voz (005) por su protocolo TCP: 8 dígitos hexa de longitud y el mensaje.
-// Sin MONO_IOMAP las rutas de 005 (".\\NotasDeVoz\\...") son nombres de fichero del directorio actual.
+// Sin MONO_IOMAP las rutas de 005 (".\\NotasDeVoz\\...") son nombres de fichero del directorio actual; los WAV van a la
+// carpeta ".\\NotasDeVoz".
 public class NotasDeVozTests : IDisposable
 {
     const string Dir = ".\\NotasDeVoz";
@@ -108,7 +109,7 @@ public class NotasDeVozTests : IDisposable
         Assert.True(m.IndexOf("FA000000041") < m.FindIndex(x => x.StartsWith("CT") && x.Contains("[audio 1.50 s, RMS")));
         Assert.Matches("^FT[0-9A-F]{8}$", m.Last());
         Assert.Matches($"^{Id('a')},[0-9/]+ [0-9:]+,2,1$", LineasCsv().Single());
-        byte[] wav = File.ReadAllBytes($"{Dir}\\{Id('a')}.wav");
+        byte[] wav = File.ReadAllBytes(Path.Combine(Dir, $"{Id('a')}.wav"));
         Assert.Equal("RIFF", Encoding.ASCII.GetString(wav, 0, 4));
         Assert.Equal(audio, wav.Skip(44));
     }
@@ -150,7 +151,7 @@ public class NotasDeVozTests : IDisposable
         Assert.Equal("CA000000021", Recibir(s));
         Enviar(s, "XA00000003");
         Assert.Empty(RecibirHastaCierre(s));
-        Assert.False(File.Exists($"{Dir}\\{Id('c')}.wav"));
+        Assert.False(File.Exists(Path.Combine(Dir, $"{Id('c')}.wav")));
     }
 
     // El mes lleva 6 s traducidos (solo cuentan las líneas ,1): una nota de 2 s llega al límite de 8 y la siguiente ya no

@@ -194,7 +194,7 @@ namespace NotasDeVoz.Nucleo
         private void GuardarFileWav()
         {
             int numBytesAudio = (int)_Audio.Length;
-            using (BinaryWriter fichero = new BinaryWriter(File.Create($"{RutaDirectorioTrabajo}\\{Identificador}.wav")))
+            using (BinaryWriter fichero = new BinaryWriter(File.Create(Path.Combine(RutaDirectorioTrabajo, $"{Identificador}.wav"))))
             {
                 fichero.Write(Encoding.ASCII.GetBytes("RIFF"));
                 fichero.Write(36 + numBytesAudio);

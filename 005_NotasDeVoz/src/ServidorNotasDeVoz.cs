@@ -643,7 +643,7 @@ namespace NotasDeVoz.Nucleo
         private byte[] GetAudioNotaDeVoz(string idNotaVoz)
         {
             ComprobarIdentificadorNotaDeVoz(idNotaVoz);
-            string file = $"{_RutaDirectorioTrabajo}\\{idNotaVoz}.wav";
+            string file = Path.Combine(_RutaDirectorioTrabajo, $"{idNotaVoz}.wav");
 
             byte[] ficheroAudio = File.ReadAllBytes(file);
             Array.Clear(ficheroAudio, 0, 44);
