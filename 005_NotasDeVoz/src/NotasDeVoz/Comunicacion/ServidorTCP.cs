@@ -120,6 +120,7 @@ namespace NotasDeVoz.Comunicacion
                 ConexionTCP newConexion = new ConexionTCP(conexion);
                 if (!servidor.OnNuevaConexion(newConexion))
                 {
+                    conexion.Close();
                     servidor._Listener.BeginAcceptTcpClient(servidor.OnEsperandoConexionesCallback, servidor);
                     return;
                 }
@@ -135,6 +136,17 @@ namespace NotasDeVoz.Comunicacion
                 if (servidor.ErrorConexion != null)
                 {
                     servidor.ErrorConexion(ex.Message);
+                }
+                TcpListener listener = servidor._Listener;
+                if (listener != null && !(ex is ObjectDisposedException))
+                {
+                    try
+                    {
+                        listener.BeginAcceptTcpClient(servidor.OnEsperandoConexionesCallback, servidor);
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
             }
         }
@@ -164,7 +176,11 @@ namespace NotasDeVoz.Comunicacion
         }
         public void Enviar(string idConexion, byte[] mensaje, bool cerrar = false)
         {
-            GetConexion(idConexion).Enviar(mensaje, cerrar);
+            ConexionTCP conexion = GetConexion(idConexion);
+            if (conexion != null)
+            {
+                conexion.Enviar(mensaje, cerrar);
+            }
             if (cerrar)
             {
                 Desconectar(idConexion);
