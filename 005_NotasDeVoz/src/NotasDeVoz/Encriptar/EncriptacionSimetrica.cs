@@ -71,7 +71,11 @@ namespace NotasDeVoz.Encriptar
                 ICryptoTransform desencriptador = algoritmo.CreateDecryptor();
                 MemoryStream msEncriptado = new MemoryStream(data);
                 CryptoStream csEncriptado = new CryptoStream(msEncriptado, desencriptador, CryptoStreamMode.Read);
-                numData = csEncriptado.Read(plainData, 0, plainData.Length);
+                int leidos;
+                while (numData < plainData.Length && (leidos = csEncriptado.Read(plainData, numData, plainData.Length - numData)) > 0)
+                {
+                    numData += leidos;
+                }
                 byte[] plainDataDef = new byte[numData];
                 Array.Copy(plainData, plainDataDef, numData);
                 msEncriptado.Close();
