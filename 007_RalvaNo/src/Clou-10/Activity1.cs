@@ -244,6 +244,7 @@ namespace RalvaNo
         {
             if (uhf != null)
             {
+                uhf.OnTagRead -= TagReaded;
                 uhf.OnTagRead += TagReaded;
                 uhf.StartRead();
             }
@@ -417,7 +418,8 @@ namespace RalvaNo
         // Métodos extra que se llaman durante el transcurso de la Activity
         protected override void OnDestroy()
         {
-            uhf.Dispose();
+            uhf?.Dispose();
+            beeper?.Release();
             frag1.Dispose();
             frag2.Dispose();
             base.OnDestroy();

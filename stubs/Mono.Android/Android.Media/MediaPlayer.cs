@@ -49,5 +49,10 @@ namespace Android.Media
 			Telefono.AnotarSonido (Recursos.NombreDeId (recurso));
 			Task.Delay (duracion).ContinueWith (t => sonando = false);
 		}
+
+		public void Release ()
+		{
+			sonando = false;
+		}
 	}
 }
