@@ -42,6 +42,8 @@ namespace RalvaNo
                 return;
             // inicialización del UHF
             connected = uhf.OpenConnect(false, this);
+            if (!connected)
+                return;
 
             // Ajustamos la potencia máxima de cada antena
             string strPower = String.Empty;
