@@ -75,6 +75,7 @@ namespace RalvaNo.Classes
         {
 
             private readonly SpinnerXAdapter _adapter;
+            private volatile List<ISpinnerItemObject> _pending;
 
             public FiltroNombre(SpinnerXAdapter adapter)
             {
@@ -93,13 +94,13 @@ namespace RalvaNo.Classes
                         ilist.Add(result);
                     }
 
-                    _adapter.itemsFiltered = ilist;
+                    _pending = ilist;
                     System.Console.WriteLine("resultCount:" + ilist.Count);
                     returnObj.Count = ilist.Count;
                 }
                 else
                 {
-                    _adapter.itemsFiltered = _adapter.items;
+                    _pending = _adapter.items;
                     returnObj.Count = _adapter.items.Count;
                 }
 
@@ -108,6 +109,7 @@ namespace RalvaNo.Classes
 
             protected override void PublishResults(Java.Lang.ICharSequence constraint, FilterResults results)
             {
+                _adapter.itemsFiltered = _pending;
                 _adapter.NotifyDataSetChanged();//-- Refresh the list with filtered data
             }
         }
