@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Android.App;
 using Android.Preferences;
@@ -86,11 +87,11 @@ public class RalvaNoTests : IDisposable
 
     // El servidor de la lavandería (su ejemplo, con ese límite de tags) y la app sincronizada con él por la pantalla Main;
     // después entra Juan (PIN 1234, todos los permisos)
-    private void Sincronizada(string modelo, int tags = 100, bool inexistentes = false)
+    private void Sincronizada(string modelo, int tags = 100, bool inexistentes = false, Func<string, string> cambio = null)
     {
         Dispositivo.Modelo = modelo;
         Directory.CreateDirectory(carpeta);
-        servidor = Lavanderia(carpeta, datos => datos.Replace("\"Tags\": 100", "\"Tags\": " + tags), out int puerto);
+        servidor = Lavanderia(carpeta, datos => (cambio ?? (d => d))(datos.Replace("\"Tags\": 100", "\"Tags\": " + tags)), out int puerto);
 
         Telefono.Iniciar(typeof(MainActivity));
         if (inexistentes) Telefono.Tocar("noFilter");
@@ -221,6 +222,22 @@ public class RalvaNoTests : IDisposable
         Telefono.Tocar("btnExp");
         Assert.True(Telefono.Esperar(() => EnServidor(d => d.Busquedas.Any(b => b.Title.StartsWith("Planta 2|")))));
         Assert.Equal(new[] { "0000000BTT", "00000099TT" }, servidor.Datos.Busquedas[0].Prendas.Select(p => p.Split(';')[0]).OrderBy(t => t));
+        Assert.Empty(Telefono.Errores);
+    }
+
+    // Contar prendas perdidas (sin tabla de colores): cada una avisa, también la siguiente a un aviso cerrado con Atrás
+    [Fact]
+    public void ContarAvisaDeCadaPrendaPerdida()
+    {
+        Sincronizada("c72e", cambio: d => Regex.Replace(d.Replace("\"Perdida\": false", "\"Perdida\": true"), "\"LAV_Color\": \\[.*\\]", "\"LAV_Color\": []"));
+        Telefono.Tocar("mSearch");
+        Dispositivo.PonerTags("E2000000000000000000000A");
+        Telefono.Tecla((Keycode)139);
+        Assert.True(En("Prenda perdida encontrada"));
+        Telefono.Atras();
+        Dispositivo.PonerTags("E2000000000000000000000B");
+        Assert.True(En("Prenda perdida encontrada"));
+        Assert.Contains("Tipo de prenda: Pantalón", Telefono.Pantalla());
         Assert.Empty(Telefono.Errores);
     }
 

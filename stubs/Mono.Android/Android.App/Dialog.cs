@@ -22,6 +22,8 @@ namespace Android.App
 		internal string Titulo { get; private set; }
 		internal View Contenido { get; private set; }
 
+		public event EventHandler DismissEvent;
+
 		public void SetTitle (string title)
 		{
 			Titulo = title;
@@ -45,6 +47,7 @@ namespace Android.App
 			cerrado = true;
 			Telefono.QuitarDialogo (this);
 			AlCerrar?.Invoke (this);
+			DismissEvent?.Invoke (this, EventArgs.Empty);
 		}
 	}
 }

@@ -55,7 +55,7 @@ namespace RalvaNo.Fragments
         private SpinnerXFragment spinnerFragmentOptions;
         private CajaX ActiveSpinner = null;
 
-        private List<LAV_Color> ColoresPrenda;
+        private List<LAV_Color> ColoresPrenda = new List<LAV_Color>();
         private List<LAV_TipoPrenda> TiposPrenda;
 
         private List<ISpinnerItemObject> Plazas;
@@ -257,6 +257,7 @@ namespace RalvaNo.Fragments
             if (!spTemp.HasOnClickListeners) spTemp.Click += spinner_click;
             if (!spLavado.HasOnClickListeners) spLavado.Click += spinner_click;
             if (!spPlanchado.HasOnClickListeners) spPlanchado.Click += spinner_click;
+            if (!spSecado.HasOnClickListeners) spSecado.Click += spinner_click;
             if (!spEmpresa.HasOnClickListeners) spEmpresa.Click += spinner_click;
             if (!spCodeColor.HasOnClickListeners) spCodeColor.Click += spinner_click;
         }
@@ -407,6 +408,7 @@ namespace RalvaNo.Fragments
                         alert.SetMessage($"{GetText(Resource.String.caption_propietario)}: {leido.Propietario}\n{GetText(Resource.String.caption_situacion)}: {leido.Situacion}\n{GetText(Resource.String.caption_tipo_prenda)}: {TiposPrenda.FirstOrDefault(p => p.Id == leido.IdTipoPrenda)?.Nombre}\n{GetText(Resource.String.caption_color)}: {ColoresPrenda.FirstOrDefault(p => p.Id == leido.IdColor)?.Nombre}\n");
                         alert.SetIcon(Resource.Drawable.ic_chaleco);
                         alert.SetButton("OK",(c, ev) => { mostrandoPerdida = false; });
+                        alert.DismissEvent += (c, ev) => { mostrandoPerdida = false; };
                         alert.Show();
                     });
                 }
