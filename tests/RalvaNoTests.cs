@@ -206,6 +206,7 @@ public class RalvaNoTests : IDisposable
 
     // Contar con la C72: el filtro de tipo deja la camisa A en encontradas y el pantalón B con el tag desconocido (que se
     // conserva con "Mostrar tags inexistentes") en otras; su lista (con sus filas) se exporta como búsqueda CSV (subida 4) al servidor.
+    // Al cerrar la aplicación el lector se libera.
     [Fact]
     public void ContarConLaC72FiltraYExportaLaLista()
     {
@@ -223,6 +224,8 @@ public class RalvaNoTests : IDisposable
         Assert.True(Telefono.Esperar(() => EnServidor(d => d.Busquedas.Any(b => b.Title.StartsWith("Planta 2|")))));
         Assert.Equal(new[] { "0000000BTT", "00000099TT" }, servidor.Datos.Busquedas[0].Prendas.Select(p => p.Split(';')[0]).OrderBy(t => t));
         Assert.Empty(Telefono.Errores);
+        Telefono.Cerrar();
+        Assert.False(Com.Dorvivex.Deviceapi.RFIDWithUHF.Instance.SetPower(12)); // cerrada la aplicación, el lector queda libre
     }
 
     // Contar prendas perdidas (sin tabla de colores): cada una avisa, también la siguiente a un aviso cerrado con Atrás

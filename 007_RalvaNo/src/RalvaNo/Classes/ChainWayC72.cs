@@ -39,7 +39,7 @@ namespace RalvaNo.Classes
             ActivarDispotivo();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             base.Dispose();
             uhfAPI.Free();

@@ -67,7 +67,7 @@ namespace RalvaNo.Classes
         public abstract void Disconnect();
         public abstract void StartRead();
         public abstract void StopRead();
-        public void Dispose()
+        public virtual void Dispose()
         {
             Disconnect();
         }
