@@ -272,10 +272,11 @@ namespace RalvaNo.Components
                 base.Enabled = value;
                 // Cambia estilo
                 BackBorder.Paint.Color = value ? background : Color.LightGray;
-                BackBorderLeft.Paint.Color = BackBorder.Paint.Color;
+                if (BackBorderLeft != null)
+                    BackBorderLeft.Paint.Color = BackBorder.Paint.Color;
                 BackgroundRight.Paint.Color = BackBorder.Paint.Color;
                 BackBorder.InvalidateSelf();
-                BackBorderLeft.InvalidateSelf();
+                BackBorderLeft?.InvalidateSelf();
                 BackgroundRight.InvalidateSelf();
 
                 if (!IsSelected)
@@ -451,6 +452,7 @@ namespace RalvaNo.Components
                 {
                     MainEdit.SetSingleLine(true);
                     MainEdit.KeyPress += delegate (object intentSender, KeyEventArgs e) {
+                        e.Handled = false;
                         if (e.Event.Action == KeyEventActions.Down && e.KeyCode == Keycode.Enter)
                         {
                             e.Handled = true;
