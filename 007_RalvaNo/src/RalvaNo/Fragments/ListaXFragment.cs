@@ -21,6 +21,10 @@ namespace RalvaNo.Fragments
 		public VLAV_Prenda SelectedPrenda = null;
 		CajaX btnExport;
 
+		public ListaXFragment()
+		{
+		}
+
 		public ListaXFragment(List<VLAV_Prenda> prendas, List<LAV_TipoPrenda> tipos, List<LAV_Color> colores)
 		{
 			Prendas = prendas;
@@ -36,6 +40,11 @@ namespace RalvaNo.Fragments
 		public override Android.Views.View OnCreateView(Android.Views.LayoutInflater inflater, Android.Views.ViewGroup container, Android.OS.Bundle savedInstanceState)
 		{
 			Dialog.Window.RequestFeature(WindowFeatures.NoTitle);
+			if (Prendas == null)
+			{
+				Dismiss();
+				return null;
+			}
 			View view = inflater.Inflate(Resource.Layout.ListX, container, false);
 			ListaXAdapter adapter = new ListaXAdapter(view.Context, Prendas, Tipos, Colores);
 			var list = view.FindViewById<ListView>(Resource.Id.listaX);
