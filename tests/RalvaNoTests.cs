@@ -156,8 +156,8 @@ public class RalvaNoTests : IDisposable
         Assert.Empty(Telefono.Errores);
     }
 
-    // Con empresa se pide el PIN: uno malo se rechaza y bloquea esa pantalla (también el bueno) hasta que se vuelve a
-    // abrir; entonces el bueno abre el menú con las entradas que sus permisos dan.
+    // Con empresa se pide el PIN: uno malo se rechaza y el bueno, en el siguiente intento, abre el menú con las
+    // entradas que sus permisos dan.
     // Los iconos de arriba cambian de pantalla; los ajustes borran la base de datos tras confirmarlo. Atrás cierra
     // la sesión y dos veces seguidas (en 2 s) sale de la aplicación.
     [Fact]
@@ -173,10 +173,6 @@ public class RalvaNoTests : IDisposable
         Telefono.Escribir("eLoginPin", "9999");
         Telefono.Tocar("eLoginBtn");
         Assert.Contains("PIN incorrecto", Telefono.Toasts);
-        Telefono.Escribir("eLoginPin", "1234");
-        Telefono.Tocar("eLoginBtn");
-        Assert.Equal(2, Telefono.Toasts.Count(t => t == "PIN incorrecto"));
-        Telefono.Tocar("BtnLogo");
         Telefono.Escribir("eLoginPin", "1234");
         Telefono.Tocar("eLoginBtn");
         Assert.True(En("mSearch"));

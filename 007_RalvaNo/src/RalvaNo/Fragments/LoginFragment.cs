@@ -60,7 +60,7 @@ namespace RalvaNo.Fragments
 		void Event_Click(object sender, System.EventArgs e)
 		{
 			System.Console.WriteLine("NUMERO INTENTOS " + intentos);
-			if (--intentos > 0 && act.Login(eLoginPin.Text))
+			if (intentos > 0 && act.Login(eLoginPin.Text))
 			{
 				Fragment switchFragment = new MenuFragment();
 				act.SwitchContent(switchFragment);
@@ -68,7 +68,7 @@ namespace RalvaNo.Fragments
 				oInputMethodManager.HideSoftInputFromWindow(eLoginBtn.WindowToken, HideSoftInputFlags.None);
 			}else
 			{
-				intentos = 0;
+				if (intentos > 0) intentos--;
 				Utils.ShowToast(act, GetText(Resource.String.bad_pin), ToastLength.Long);
 			}
 		}
