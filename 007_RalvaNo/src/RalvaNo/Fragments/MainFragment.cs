@@ -23,6 +23,7 @@ namespace RalvaNo.Fragments
         private CajaX bUpdate;
         private TextView tMain;
         private static bool isConnecting = false;
+        private static MainFragment current;
         private static List<string> list = new List<string>();
 
         public MainFragment() : base(Resource.Layout.MainFragment)
@@ -32,6 +33,7 @@ namespace RalvaNo.Fragments
         public override void OnStart()
         {
             base.OnStart();
+            current = this;
 
             Utils.showData = (s) =>
             {
@@ -178,16 +180,16 @@ namespace RalvaNo.Fragments
 
                     Utils.ws.OnMessage += (s, a) =>
                     {
-                        act.RunOnUiThread(() => { act.GetData(a); });
+                        current.act.RunOnUiThread(() => { current.act.GetData(a); });
                     };
                     Utils.ws.OnOpen += (s, a) =>
                     {
                         isConnecting = false;
-                        UpdateConn(true);
+                        current.UpdateConn(true);
                     };
                     Utils.ws.OnClose += (s, a) =>
                     {
-                        ShowClose();
+                        current.ShowClose();
                     };
 
                     Utils.ws.SetCookie(new WebSocketSharp.Net.Cookie("TIPO", "GUN"));
