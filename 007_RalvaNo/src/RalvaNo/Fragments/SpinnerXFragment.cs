@@ -34,6 +34,11 @@ namespace RalvaNo.Fragments
         private int icon = 0;
         private Color color;
 
+        public SpinnerXFragment()
+        {
+            Items = new List<ISpinnerItemObject>();
+        }
+
         public SpinnerXFragment(List<ISpinnerItemObject> items, ISpinnerItemObject selectedItem, int icon, Color color)
         {
             Items = items;
