@@ -265,7 +265,7 @@ public class RalvaNoTests : IDisposable
     }
 
     // Estado (con el botón de lectura): sin estado el gatillo no lee; Reposo (-9) pide además la plaza; la prenda
-    // leída pasa a ese estado y plaza y se sube (1) al servidor.
+    // leída de esa plaza pasa a ese estado y plaza y se sube (1) al servidor; la de otra plaza, con "Procesar", no.
     [Fact]
     public void EstadoReposoConPlazaSeAsignaYSube()
     {
@@ -278,11 +278,12 @@ public class RalvaNoTests : IDisposable
         Telefono.Tocar("spEstado");
         Telefono.Tocar("Reposo");
         Telefono.Tocar("Hab 101");
-        Leer(() => Telefono.Tocar("bPlay"), "1", "0", "E2000000000000000000000A");
+        Leer(() => Telefono.Tocar("bPlay"), "2", "0", "E2000000000000000000000A", "E2000000000000000000000B");
         Telefono.Tocar("bDone");
         Telefono.Tocar("Procesar 1");
         Assert.True(Telefono.Esperar(() => Convert.ToInt64(EnServidor("0000000ATT")["IdEstado"]) == -9));
         Assert.Equal(4L, Convert.ToInt64(EnServidor("0000000ATT")["IDPlazaReposo"]));
+        Assert.Equal(10L, Convert.ToInt64(EnServidor("0000000BTT")["IdEstado"]));
         Assert.Empty(Telefono.Errores);
     }
 }

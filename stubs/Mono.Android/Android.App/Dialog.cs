@@ -1,5 +1,6 @@
 // Sustituto de Android.App.Dialog (Mono.Android): una ventana sobre la actividad. Show la pone en la pantalla del
-// teléfono simulado (Telefono.Dialogos, encima de todo) y Dismiss la quita y avisa a su oyente.
+// teléfono simulado (Telefono.Dialogos, encima de todo) y Dismiss la quita y avisa a su oyente y a DismissEvent;
+// Cancel (la tecla Atrás) avisa antes a CancelEvent.
 using System;
 using Android.Content;
 using Android.Views;
@@ -22,6 +23,7 @@ namespace Android.App
 		internal string Titulo { get; private set; }
 		internal View Contenido { get; private set; }
 
+		public event EventHandler CancelEvent;
 		public event EventHandler DismissEvent;
 
 		public void SetTitle (string title)
@@ -38,6 +40,13 @@ namespace Android.App
 		{
 			cerrado = false;
 			Telefono.AnotarDialogo (this);
+		}
+
+		public void Cancel ()
+		{
+			if (!cerrado)
+				CancelEvent?.Invoke (this, EventArgs.Empty);
+			Dismiss ();
 		}
 
 		public void Dismiss ()

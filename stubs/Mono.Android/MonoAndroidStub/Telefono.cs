@@ -265,7 +265,7 @@ namespace MonoAndroidStub
 					var d = Dialogos.LastOrDefault ();
 					if (d != null) {
 						if (tecla == Keycode.Back && accion == KeyEventActions.Up)
-							d.Dismiss ();
+							d.Cancel ();
 						continue;
 					}
 					var a = Actividad;

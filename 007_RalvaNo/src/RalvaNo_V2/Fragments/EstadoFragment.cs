@@ -54,6 +54,7 @@ namespace RalvaNo.Fragments
         {
             List<VLAV_Prenda> ReposadasIncorrectas = new List<VLAV_Prenda>();
             Dictionary<string, VLAV_Prenda> listOtherEstadoReposo = new Dictionary<string, VLAV_Prenda>();
+            bool restaurar = true;
 
             try
             {
@@ -129,15 +130,17 @@ namespace RalvaNo.Fragments
                         {
                             builder.SetNeutralButton(GetText(Resource.String.procesar) + " " + cnt, async (a, c) =>
                             {
-                                await Asigna(estado.Value, null, Plaza.Id);
+                                await Asigna(estado.Value, null, Plaza?.Id ?? 0);
                             });
                         }
 
                         builder.SetNegativeButton("Cancel", (a, c) =>
-                        { });
+                        { Restaurar(listOtherEstadoReposo); });
 
                         AlertDialog dialog = builder.Create();
+                        dialog.CancelEvent += (a, c) => Restaurar(listOtherEstadoReposo);
                         dialog.Show();
+                        restaurar = false;
 
                         if (ReposadasIncorrectas.Count > 0)
                         {
@@ -182,7 +185,7 @@ namespace RalvaNo.Fragments
             }
             finally
             {
-                if (listOtherEstadoReposo.Count > 0)
+                if (restaurar && listOtherEstadoReposo.Count > 0)
                 {
                     foreach (var item in listOtherEstadoReposo)
                     {
@@ -190,6 +193,12 @@ namespace RalvaNo.Fragments
                     }
                 }
             }
+        }
+
+        private void Restaurar(Dictionary<string, VLAV_Prenda> otros)
+        {
+            foreach (var item in otros)
+                listFound.Add(item.Key, item.Value);
         }
 
         protected override bool TestFiltro(VLAV_Prenda obj)
