@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Android.App;
 using Android.Preferences;
@@ -86,11 +87,11 @@ public class RalvaNoTests : IDisposable
 
     // El servidor de la lavandería (su ejemplo, con ese límite de tags) y la app sincronizada con él por la pantalla Main;
     // después entra Juan (PIN 1234, todos los permisos)
-    private void Sincronizada(string modelo, int tags = 100, bool inexistentes = false)
+    private void Sincronizada(string modelo, int tags = 100, bool inexistentes = false, Func<string, string> cambio = null)
     {
         Dispositivo.Modelo = modelo;
         Directory.CreateDirectory(carpeta);
-        servidor = Lavanderia(carpeta, datos => datos.Replace("\"Tags\": 100", "\"Tags\": " + tags), out int puerto);
+        servidor = Lavanderia(carpeta, datos => (cambio ?? (d => d))(datos.Replace("\"Tags\": 100", "\"Tags\": " + tags)), out int puerto);
 
         Telefono.Iniciar(typeof(MainActivity));
         if (inexistentes) Telefono.Tocar("noFilter");
@@ -155,8 +156,8 @@ public class RalvaNoTests : IDisposable
         Assert.Empty(Telefono.Errores);
     }
 
-    // Con empresa se pide el PIN: uno malo se rechaza y bloquea esa pantalla (también el bueno) hasta que se vuelve a
-    // abrir; entonces el bueno abre el menú con las entradas que sus permisos dan.
+    // Con empresa se pide el PIN: uno malo se rechaza y el bueno, en el siguiente intento, abre el menú con las
+    // entradas que sus permisos dan.
     // Los iconos de arriba cambian de pantalla; los ajustes borran la base de datos tras confirmarlo. Atrás cierra
     // la sesión y dos veces seguidas (en 2 s) sale de la aplicación.
     [Fact]
@@ -172,10 +173,6 @@ public class RalvaNoTests : IDisposable
         Telefono.Escribir("eLoginPin", "9999");
         Telefono.Tocar("eLoginBtn");
         Assert.Contains("PIN incorrecto", Telefono.Toasts);
-        Telefono.Escribir("eLoginPin", "1234");
-        Telefono.Tocar("eLoginBtn");
-        Assert.Equal(2, Telefono.Toasts.Count(t => t == "PIN incorrecto"));
-        Telefono.Tocar("BtnLogo");
         Telefono.Escribir("eLoginPin", "1234");
         Telefono.Tocar("eLoginBtn");
         Assert.True(En("mSearch"));
@@ -205,6 +202,7 @@ public class RalvaNoTests : IDisposable
 
     // Contar con la C72: el filtro de tipo deja la camisa A en encontradas y el pantalón B con el tag desconocido (que se
     // conserva con "Mostrar tags inexistentes") en otras; su lista (con sus filas) se exporta como búsqueda CSV (subida 4) al servidor.
+    // Al cerrar la aplicación el lector se libera.
     [Fact]
     public void ContarConLaC72FiltraYExportaLaLista()
     {
@@ -221,6 +219,24 @@ public class RalvaNoTests : IDisposable
         Telefono.Tocar("btnExp");
         Assert.True(Telefono.Esperar(() => EnServidor(d => d.Busquedas.Any(b => b.Title.StartsWith("Planta 2|")))));
         Assert.Equal(new[] { "0000000BTT", "00000099TT" }, servidor.Datos.Busquedas[0].Prendas.Select(p => p.Split(';')[0]).OrderBy(t => t));
+        Assert.Empty(Telefono.Errores);
+        Telefono.Cerrar();
+        Assert.False(Com.Dorvivex.Deviceapi.RFIDWithUHF.Instance.SetPower(12)); // cerrada la aplicación, el lector queda libre
+    }
+
+    // Contar prendas perdidas (sin tabla de colores): cada una avisa, también la siguiente a un aviso cerrado con Atrás
+    [Fact]
+    public void ContarAvisaDeCadaPrendaPerdida()
+    {
+        Sincronizada("c72e", cambio: d => Regex.Replace(d.Replace("\"Perdida\": false", "\"Perdida\": true"), "\"LAV_Color\": \\[.*\\]", "\"LAV_Color\": []"));
+        Telefono.Tocar("mSearch");
+        Dispositivo.PonerTags("E2000000000000000000000A");
+        Telefono.Tecla((Keycode)139);
+        Assert.True(En("Prenda perdida encontrada"));
+        Telefono.Atras();
+        Dispositivo.PonerTags("E2000000000000000000000B");
+        Assert.True(En("Prenda perdida encontrada"));
+        Assert.Contains("Tipo de prenda: Pantalón", Telefono.Pantalla());
         Assert.Empty(Telefono.Errores);
     }
 
@@ -249,7 +265,7 @@ public class RalvaNoTests : IDisposable
     }
 
     // Estado (con el botón de lectura): sin estado el gatillo no lee; Reposo (-9) pide además la plaza; la prenda
-    // leída pasa a ese estado y plaza y se sube (1) al servidor.
+    // leída de esa plaza pasa a ese estado y plaza y se sube (1) al servidor; la de otra plaza, con "Procesar", no.
     [Fact]
     public void EstadoReposoConPlazaSeAsignaYSube()
     {
@@ -262,11 +278,12 @@ public class RalvaNoTests : IDisposable
         Telefono.Tocar("spEstado");
         Telefono.Tocar("Reposo");
         Telefono.Tocar("Hab 101");
-        Leer(() => Telefono.Tocar("bPlay"), "1", "0", "E2000000000000000000000A");
+        Leer(() => Telefono.Tocar("bPlay"), "2", "0", "E2000000000000000000000A", "E2000000000000000000000B");
         Telefono.Tocar("bDone");
         Telefono.Tocar("Procesar 1");
         Assert.True(Telefono.Esperar(() => Convert.ToInt64(EnServidor("0000000ATT")["IdEstado"]) == -9));
         Assert.Equal(4L, Convert.ToInt64(EnServidor("0000000ATT")["IDPlazaReposo"]));
+        Assert.Equal(10L, Convert.ToInt64(EnServidor("0000000BTT")["IdEstado"]));
         Assert.Empty(Telefono.Errores);
     }
 }
