@@ -66,7 +66,7 @@ namespace RalvaNo.Fragments
                 {
                     Utils.ShowToast(act, base.GetText(Resource.String.seleccione_un_estado), ToastLength.Long);
                 }
-                else if (estado.HasValue && estado.Value == -9)
+                else if (estado.HasValue && estado.Value == IdEstadoReposo)
                 {
                     if (listFound.Count > 0)
                     {
