@@ -185,13 +185,8 @@ namespace RalvaNo.Fragments
             }
             finally
             {
-                if (restaurar && listOtherEstadoReposo.Count > 0)
-                {
-                    foreach (var item in listOtherEstadoReposo)
-                    {
-                        listFound.Add(item.Key, item.Value);
-                    }
-                }
+                if (restaurar)
+                    Restaurar(listOtherEstadoReposo);
             }
         }
 
