@@ -205,12 +205,15 @@ public class NotasDeVozTests : IDisposable
         Enviar(s, "ZZ00000001");
         Enviar(s, "NA00000002" + "1" + Id('e'));
         Assert.Equal("NA0000000201", Recibir(s));
-        // NA de longitud erronea o tamaño no hexadecimal: se cierra sin respuesta
+        // NA de longitud erronea, tamaño no hexadecimal o de mas de 16 MB: se cierra sin respuesta
         s = Conectar();
         Enviar(s, "NA00000003");
         Assert.Empty(RecibirHastaCierre(s));
         s = Conectar();
         s.Write(Encoding.ASCII.GetBytes("zzzzzzzz"), 0, 8);
+        Assert.Empty(RecibirHastaCierre(s));
+        s = Conectar();
+        s.Write(Encoding.ASCII.GetBytes("40000000"), 0, 8);
         Assert.Empty(RecibirHastaCierre(s));
     }
 

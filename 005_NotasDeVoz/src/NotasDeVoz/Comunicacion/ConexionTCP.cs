@@ -48,6 +48,7 @@ namespace NotasDeVoz.Comunicacion
         internal TcpClient _Conexion;
         //protocolo sobre el tamaño del mensaje
         private int _SizeBufferTamMensaje = 8;
+        private const int _MaxSizeMensaje = 0x1000000; //16 MB (mas de 8 minutos de audio): un tamaño mayor es erroneo
         private int _SizeNextMensaje = 0;
         private byte[] _BufferTamMensaje = null;
         private int _NumBytesLeidosTamMensaje = 0;
@@ -173,6 +174,7 @@ namespace NotasDeVoz.Comunicacion
                         try
                         {
                             conexion._SizeNextMensaje = int.Parse(TamMensaje, System.Globalization.NumberStyles.HexNumber);
+                            if (conexion._SizeNextMensaje > _MaxSizeMensaje) throw new OverflowException();
                             VisorSucesos.Instancia.SetDebug((uint)Eventos.RecibiendoNotificacion, "Conexión : " + conexion.Identificador.ToString(), string.Format("Se va a recibir un nuevo mensaje de {0} bytes ", conexion._SizeNextMensaje));
 
                         }
